@@ -2,7 +2,6 @@ namespace IxriLia.DataAccessLayer
 {
     using System.Data;
     using System.Data.SqlClient;
-    using IxriLia.EntityLayer;
 
     /// <summary>
     /// Data access for invoice rows (tblFactor), each linked to a trip leg through idPath, plus the

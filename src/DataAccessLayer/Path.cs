@@ -4,7 +4,6 @@ namespace IxriLia.DataAccessLayer
     using System.Data;
     using System.Data.SqlClient;
     using IxriLia.DataAccessLayer;
-    using IxriLia.EntityLayer;
 
     /// <summary>
     /// Data access for trip legs (tblPath rows), their vouchers and the lookup lists used when

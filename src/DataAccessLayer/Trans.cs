@@ -1,6 +1,4 @@
 using System;
-using TxtLibraryNetV3;
-using IxriLia.Common;
 using System.Data.SqlClient;
 using System.Data;
 

@@ -12,5 +12,14 @@ namespace IxriLia.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        public string IxriLiaConnectionString {
+            get {
+                return ((string)(this["IxriLiaConnectionString"]));
+            }
+        }
     }
 }

@@ -6,7 +6,6 @@ using IxriLia.Reports;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using IxriLia.DataAccessLayer;
-using IxriLia.DataBaseLayer;
 
 namespace IxriLia.UserInterFace
 {

@@ -13,11 +13,6 @@ namespace IxriLia.UserInterFace
     {
         #region Property
 
-        /// <summary>
-        /// Holds the designer-created components so they are disposed with the form.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         IxriLia.DataAccessLayer.Path refPath = new DataAccessLayer.Path();
         DataTable dtPath = new DataTable();
         IxriLia.Class.PersianDate pd = new IxriLia.Class.PersianDate();
@@ -44,12 +39,12 @@ namespace IxriLia.UserInterFace
         /// These wrap fields whose declarations are in the other part of this partial class. The
         /// caller sets them before the form loads its data.
         /// </summary>
-        public string idPassenger { get { return o; } set { o = value; } }
-        public string idCompany { get { return p; } set { p = value; } }
-        public string RefrenceWith { get { return q; } set { q = value; } }
-        public string idUserActive { get { return r; } set { r = value; } }
-        public string idUserCreator { get { return s; } set { s = value; } }
-        public string idUserEditor { get { return t; } set { t = value; } }
+        public string idPassenger { get { return storedValue1; } set { storedValue1 = value; } }
+        public string idCompany { get { return storedValue2; } set { storedValue2 = value; } }
+        public string RefrenceWith { get { return storedValue3; } set { storedValue3 = value; } }
+        public string idUserActive { get { return storedValue4; } set { storedValue4 = value; } }
+        public string idUserCreator { get { return storedValue5; } set { storedValue5 = value; } }
+        public string idUserEditor { get { return storedValue6; } set { storedValue6 = value; } }
         /// <summary>
         /// Accumulates the change-history text. Nothing shown clears it, so a second call to
         /// IsChange on the same form appends every difference again.
@@ -65,6 +60,48 @@ namespace IxriLia.UserInterFace
         public frmPathPassengerEdit()
         {
             InitializeComponent();
+        }
+
+        private void btnAddRoom_Click(object sender, EventArgs e)
+        {
+            lstTypeRoom.Items.Add(txtCountRoom.Text + " " + cmbTypeRoom.Text);
+        }
+
+        private void btnAddComment_Click(object sender, EventArgs e)
+        {
+            lstTypeRoom.Items.Add(cmbTypeRoom.Text);
+        }
+
+        private void btnPrintFa_Click(object sender, EventArgs e)
+        {
+            if (SaveForPrint()) PrintFarsi();
+        }
+
+        private void btnPrintMoarefiName_Click(object sender, EventArgs e)
+        {
+            if (SaveForPrint()) PrintMoarefiName();
+        }
+
+        /// <summary>
+        /// Saves the voucher and finds its idPath as btnPrint_Click does. A new voucher is edited
+        /// from then on, so a second print does not insert it again.
+        /// </summary>
+        private bool SaveForPrint()
+        {
+            prt = true;
+            if (!SaveVoucher())
+            {
+                MessageBox.Show("اطلاعات ذخيره نشد.لطفا صحت اطلاعات را بررسي كنيد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            if (this.Tag.ToString() == "New")
+            {
+                idPath = refPath.LastId().ToString();
+                this.Tag = idPath;
+                SaveToTag();
+            }
+            else idPath = this.Tag.ToString();
+            return true;
         }
 
         private void btnSave_Click(object sender, EventArgs e)
