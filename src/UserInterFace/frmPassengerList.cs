@@ -477,7 +477,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue13 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField13.Name = "Bank4";
                 if (Owner == "1")
-                    DiscreteValue13.Value = (dtSetting.Rows[0]["Bank4"].ToString());
+                    DiscreteValue13.Value = (dtSetting.Rows[0]["BankOwner4"].ToString());
                 else
                     DiscreteValue13.Value = (dtSetting.Rows[0]["Bank4"].ToString());
                 myField13.CurrentValues.Add(DiscreteValue13);
@@ -487,7 +487,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue14 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField14.Name = "Bank5";
                 if (Owner == "1")
-                    DiscreteValue14.Value = (dtSetting.Rows[0]["Bank5"].ToString());
+                    DiscreteValue14.Value = (dtSetting.Rows[0]["BankOwner5"].ToString());
                 else
                     DiscreteValue14.Value = (dtSetting.Rows[0]["Bank5"].ToString());
                 myField14.CurrentValues.Add(DiscreteValue14);
