@@ -55,6 +55,25 @@ namespace IxriLia.Tests
 
         public static void Click(Control root, string button) { Find<Button>(root, button).PerformClick(); }
 
+        /// <summary>Presses a key in the control, as its KeyDown handlers see it.</summary>
+        public static void Key(Control control, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
+
+        /// <summary>Selects the grid row whose column holds the value; returns its index.</summary>
+        public static int Select(DataGridView grid, string column, string value)
+        {
+            foreach (DataGridViewRow row in grid.Rows)
+                if (row.Cells[column].Value.ToString() == value)
+                {
+                    grid.CurrentCell = row.Cells[column];
+                    return row.Index;
+                }
+            throw new Exception(value + " is not in the grid");
+        }
+
         static IEnumerable<Form> OpenForms() { return Application.OpenForms.Cast<Form>().ToList(); }
 
         static void Start()

@@ -271,7 +271,7 @@ namespace IxriLia.UserInterFace
                 // values are gone. The module code "1" and the idPath must match what
                 // button1_Click passes to frmSecure, or the entry will not appear in that
                 // voucher's history.
-                refSecure.Insert(idUser, pd.GetPersianNow(), DateTime.Now.ToString("HH:mm:ss"), " حذف وچر شماره " + dgv["VoucherNO", dgv.CurrentRow.Index].Value.ToString() + " بتاریخ ورود " + dgv["DateEnterFa", dgv.CurrentRow.Index].Value.ToString() + " و تعداد شب توقف " + dgv["SumNight", dgv.CurrentRow.Index].Value.ToString(), "1", dgv["idPath", dgv.CurrentRow.Index].Value.ToString());
+                refSecure.Insert(idUser, pd.GetPersianNow(), DateTime.Now.ToString("HH:mm:ss"), " حذف وچر شماره " + dgv["VoucherNo", dgv.CurrentRow.Index].Value.ToString() + " بتاریخ ورود " + dgv["DateEnterFa", dgv.CurrentRow.Index].Value.ToString() + " و تعداد شب توقف " + dgv["SumNight", dgv.CurrentRow.Index].Value.ToString(), "1", dgv["idPath", dgv.CurrentRow.Index].Value.ToString());
 
                 refPath.Delete(this.dgv["idPath", this.dgv.CurrentRow.Index].Value.ToString());
 

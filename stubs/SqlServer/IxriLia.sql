@@ -1,6 +1,8 @@
 -- Stand-in for SQL Server: the IxriLia database in MariaDB's dialect, at the latest version
 -- (frmAbout.UpdateVersion's last block). Procedure parameters carry a "p_" prefix so that they
 -- never shadow a column; the TDS listener matches them to the program's names without it.
+-- Column names keep the case in which the forms' grids read them (CadultTicket, TransLator,
+-- pathForward, userCreator): Mono's DataGridView looks a column up by name case-sensitively.
 DROP DATABASE IF EXISTS ixrilia;
 CREATE DATABASE ixrilia CHARACTER SET utf8mb4 COLLATE utf8mb4_unicode_ci;
 USE ixrilia;
@@ -26,12 +28,12 @@ CREATE TABLE tblPassenger (idPasseger INT AUTO_INCREMENT PRIMARY KEY, idCompany 
   Mobile VARCHAR(50), Address VARCHAR(255), Detailes VARCHAR(255), FromCompany VARCHAR(50), Pony BOOLEAN);
 CREATE TABLE tblPath (idPath INT AUTO_INCREMENT PRIMARY KEY, idPassenger INT, VoucherNo INT, DateExportEn VARCHAR(50), DateExportFa VARCHAR(50),
   City VARCHAR(50), Hotel VARCHAR(50), DateEnterEn VARCHAR(50), DateEnterFa VARCHAR(50), DateExitEn VARCHAR(50), DateExitFa VARCHAR(50),
-  SumNight INT, LssueHotel VARCHAR(50), TypeRoom TEXT, SumRoom INT, BreakFast BOOLEAN, Lunch BOOLEAN, Dinner BOOLEAN, Translator BOOLEAN,
+  SumNight INT, LssueHotel VARCHAR(50), TypeRoom TEXT, SumRoom INT, BreakFast BOOLEAN, Lunch BOOLEAN, Dinner BOOLEAN, TransLator BOOLEAN,
   TransferApHt BOOLEAN, TransferHtAp BOOLEAN, Flower BOOLEAN, Leader BOOLEAN, Adult INT, Child INT, Infant INT,
-  CAdultTicket INT, CChildTicket INT, CInfantTicket INT, AdultTicketForward DOUBLE, ChildTicketForward DOUBLE, InfantTicketForward DOUBLE,
+  CadultTicket INT, CChildTicket INT, CInfantTicket INT, AdultTicketForward DOUBLE, ChildTicketForward DOUBLE, InfantTicketForward DOUBLE,
   AdultTicketBack DOUBLE, ChildTicketBack DOUBLE, InfantTicketBack DOUBLE, Tour VARCHAR(50), CAdultTour INT, CChildTour INT, CInfantTour INT,
   AdultTour DOUBLE, ChildTour DOUBLE, InfantTour DOUBLE, DetailsVoucher VARCHAR(255), Details VARCHAR(255), Creator VARCHAR(50),
-  PathForward VARCHAR(50), PathBack VARCHAR(50), Promisor VARCHAR(50), Price DOUBLE, Rebate DOUBLE, Commission DOUBLE,
+  pathForward VARCHAR(50), PathBack VARCHAR(50), Promisor VARCHAR(50), Price DOUBLE, Rebate DOUBLE, Commission DOUBLE,
   TypeReserv VARCHAR(50), idUserCreator INT, idUserEditor INT);
 CREATE TABLE tblFactor (idFactor INT AUTO_INCREMENT PRIMARY KEY, idPath INT, TypeRoom VARCHAR(50), TypeService VARCHAR(50),
   PriceUnitHotel DOUBLE, PriceUnitTransfer DOUBLE, Unit VARCHAR(50), PriceFa INT, TourOprator VARCHAR(50), TelTourOprator VARCHAR(50),
@@ -49,7 +51,7 @@ CREATE TABLE tblSMS (idSMS INT AUTO_INCREMENT PRIMARY KEY, Mobile VARCHAR(50), B
 CREATE VIEW View_PassengerPath AS SELECT tblPath.VoucherNo, tblPassenger.NameFa, tblPassenger.NameEn, tblPath.DateEnterFa, tblPath.DateEnterEn,
   tblPath.DateExitFa, tblPath.DateExitEn, tblPassenger.SumPerson, tblPassenger.FromCompany, tblPassenger.Mobile, tblPath.SumRoom, tblPath.SumNight,
   tblPath.idPassenger, tblPath.idPath, tblPath.DateExportEn, tblPath.DateExportFa, tblPath.City, tblPath.Hotel, tblPath.LssueHotel, tblPath.TypeRoom,
-  tblPath.BreakFast, tblPath.Lunch, tblPath.Dinner, tblPath.Translator, tblPath.TransferApHt, tblPath.TransferHtAp, tblPath.Flower, tblPath.Leader,
+  tblPath.BreakFast, tblPath.Lunch, tblPath.Dinner, tblPath.TransLator, tblPath.TransferApHt, tblPath.TransferHtAp, tblPath.Flower, tblPath.Leader,
   tblPath.Adult, tblPath.Creator, tblPath.Child, tblPath.Infant, tblPassenger.DateRecFa, tblPassenger.DateRecEn, tblPassenger.Nationality,
   tblPassenger.State, tblPassenger.Tel, tblPassenger.Address, tblPassenger.Detailes, tblPath.CAdultTicket, tblPath.CChildTicket, tblPath.CInfantTicket,
   tblPath.AdultTicketForward, tblPath.ChildTicketForward, tblPath.InfantTicketForward, tblPath.AdultTicketBack, tblPath.ChildTicketBack,
@@ -65,8 +67,8 @@ CREATE VIEW View_FactorPassengerPath AS SELECT tblPassenger.NameFa, tblPassenger
   tblPath.TransferHtAp, tblPath.Flower, tblPath.Leader, tblPath.Adult, tblPath.Child, tblPath.Infant, tblPath.Creator, tblFactor.idFactor,
   tblFactor.TypeRoom AS RoomType, tblFactor.TypeService, tblFactor.PriceUnitHotel, tblFactor.PriceUnitTransfer, tblFactor.Unit, tblFactor.PriceFa,
   tblFactor.TourOprator, tblFactor.TelTourOprator, tblFactor.Oprator, tblFactor.ViewBox, tblFactor.ViewAccount2, tblFactor.Payment,
-  tblPath.CAdultTicket, tblPath.CChildTicket, tblPath.CInfantTicket, tblPath.AdultTicketForward, tblPath.ChildTicketForward,
-  tblPath.InfantTicketForward, tblPath.AdultTicketBack, tblPath.ChildTicketBack, tblPath.InfantTicketBack, tblPath.Tour, tblPath.CAdultTour,
+  tblPath.CadultTicket, tblPath.CChildTicket, tblPath.CInfantTicket, tblPath.AdultTicketForward, tblPath.ChildTicketForward,
+  tblPath.InfantTicketForward, tblPath.AdultTicketBack, tblPath.ChildTicketBack, tblPath.InfantTicketBack, tblPath.Tour, tblPath.CadultTour,
   tblPath.CChildTour, tblPath.CInfantTour, tblPath.AdultTour, tblPath.ChildTour, tblPath.InfantTour, tblPath.DetailsVoucher, tblPath.Details,
   tblPassenger.idCompany, tblPath.PathForward, tblPath.PathBack, tblFactor.idUserCreator, tblFactor.idUserEditor
   FROM tblPassenger INNER JOIN tblPath ON tblPassenger.idPasseger = tblPath.idPassenger LEFT OUTER JOIN tblFactor ON tblPath.idPath = tblFactor.idPath;
@@ -154,8 +156,8 @@ CREATE PROCEDURE tblCompany_Update(p_idCompany INT, p_CompanyName VARCHAR(50), p
 
 -- An empty State and idCompany 0 each mean no filter; creator and editor are the highest ids among the passenger's vouchers.
 CREATE PROCEDURE tblPassenger_SelectAll(p_State VARCHAR(20), p_IdCompany INT)
-  SELECT v.*, c.idUserCreator, (SELECT UserName FROM tblUser WHERE idUser = c.idUserCreator) AS UserCreator,
-    c.idUserEditor, (SELECT UserName FROM tblUser WHERE idUser = c.idUserEditor) AS UserEditor
+  SELECT v.*, c.idUserCreator, (SELECT UserName FROM tblUser WHERE idUser = c.idUserCreator) AS userCreator,
+    c.idUserEditor, (SELECT UserName FROM tblUser WHERE idUser = c.idUserEditor) AS userEditor
   FROM View_PassengerCompany v
   LEFT JOIN (SELECT idPassenger, MAX(idUserCreator) AS idUserCreator, MAX(idUserEditor) AS idUserEditor FROM tblPath GROUP BY idPassenger) c
     ON c.idPassenger = v.idPasseger
