@@ -4,9 +4,17 @@ using System.Configuration;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
 
 namespace IxriLia.Tests
 {
+    /// <summary>The tests that drive the screens share the UI thread, one at a time.</summary>
+    [CollectionDefinition("ui")]
+    public class UiCollection : ICollectionFixture<UiCollection>, IDisposable
+    {
+        public void Dispose() { Ui.Stop(); }
+    }
+
     /// <summary>
     /// Runs test code on one UI thread and answers the dialogs the program opens meanwhile: each
     /// form that opens is handed to the next queued handler, each message box is recorded and
@@ -74,6 +82,18 @@ namespace IxriLia.Tests
             throw new Exception(value + " is not in the grid");
         }
 
+        /// <summary>Ends the UI thread, closing what the tests left open.</summary>
+        public static void Stop()
+        {
+            if (thread == null || !thread.IsAlive) return;
+            host.Invoke(new Action(() =>
+            {
+                foreach (Form form in OpenForms()) form.Dispose();
+                Application.ExitThread();
+            }));
+            thread.Join(TimeSpan.FromSeconds(10));
+        }
+
         static IEnumerable<Form> OpenForms() { return Application.OpenForms.Cast<Form>().ToList(); }
 
         static void Start()
@@ -98,12 +118,14 @@ namespace IxriLia.Tests
         }
 
         /// <summary>
-        /// Under Mono the settings of a program loaded by the test runner are not read from the
-        /// configuration file; the tests hand the program the value of its own App.config.
+        /// The settings of a program loaded by the test runner are not read from its configuration
+        /// file; the tests hand the program the values of its own App.config.
         /// </summary>
         static void UseProgramSettings()
         {
-            var section = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/IxriLia.Properties.Settings");
+            var map = new ExeConfigurationFileMap { ExeConfigFilename = typeof(Ui).Assembly.Location + ".config" };
+            var section = (ClientSettingsSection)ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None)
+                .GetSection("applicationSettings/IxriLia.Properties.Settings");
             var settings = (ApplicationSettingsBase)typeof(IxriLia.UserInterFace.frmAbout).Assembly.GetType("IxriLia.Properties.Settings")
                 .GetProperty("Default").GetValue(null);
             foreach (SettingElement setting in section.Settings)
@@ -114,7 +136,7 @@ namespace IxriLia.Tests
         {
             foreach (Form form in OpenForms())
             {
-                if (form == host || !form.Visible || seen.Contains(form)) continue;
+                if (form == host || !form.Visible || !form.Modal || seen.Contains(form)) continue;
                 seen.Add(form);
                 if (form.GetType().Name == "MessageBoxForm")
                 {
