@@ -4,7 +4,7 @@
 -- Column names keep the case in which the forms' grids read them (CadultTicket, TransLator,
 -- pathForward, userCreator): Mono's DataGridView looks a column up by name case-sensitively.
 DROP DATABASE IF EXISTS ixrilia;
-CREATE DATABASE ixrilia CHARACTER SET utf8mb4 COLLATE utf8mb4_unicode_ci;
+CREATE DATABASE ixrilia CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
 USE ixrilia;
 
 CREATE TABLE tblVersion (idVersion INT AUTO_INCREMENT PRIMARY KEY, VersionNo VARCHAR(10), LastUpdate VARCHAR(20), UpdateBy VARCHAR(50));
