@@ -12,7 +12,8 @@ namespace IxriLia.Tests
         {
             string name = Data.Unique("خلاصه");
             string id = Data.Passenger(name, 2);
-            Data.Invoice(Data.Voucher(id, 9001), 100, 250);
+            int voucher = Data.UniqueNumber();
+            Data.Invoice(Data.Voucher(id, voucher), 100, 250);
             Db.Exec("UPDATE tblSetting SET Bank1 = 'Mellat', Bank4 = 'Sepah', BankOwner1 = 'Owner Mellat', BankOwner4 = 'Owner Sepah', BankOwner5 = 'Owner Saman'");
             Viewer shown = null;
             Ui.When(list =>
@@ -26,7 +27,7 @@ namespace IxriLia.Tests
             });
             Ui.Run(() => Session.Main().btnPassenger.PerformClick());
             Assert.Equal("rptFactorPassenger.rpt", shown.Report);
-            Assert.Equal(new[] { "9001" }, shown.Column("VoucherNo"));
+            Assert.Equal(new[] { voucher.ToString() }, shown.Column("VoucherNo"));
             Assert.Equal("250", shown["Payment"]);
             Assert.Equal("50", shown["Remain"]);
             Assert.Equal("1", shown["ViewBox"]);

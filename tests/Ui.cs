@@ -46,7 +46,12 @@ namespace IxriLia.Tests
             answers.Clear();
             if (error == null) error = handlerError;
             handlerError = null;
-            if (!finished) throw new TimeoutException("the screen did not close; open: " + string.Join(", ", OpenForms().Select(f => f.Name + " " + f.Text)));
+            if (!finished)
+            {
+                var open = string.Join(", ", OpenForms().Select(f => f.Name + " " + f.Text));
+                host.BeginInvoke(new Action(() => { foreach (Form form in OpenForms().Where(f => f.Modal)) form.Close(); }));
+                throw new TimeoutException("the screen did not close; open: " + open);
+            }
             if (error != null) throw new Exception(error.Message, error);
         }
 

@@ -68,12 +68,13 @@ namespace IxriLia.Tests
         public void AnEditIsLoggedADeleteIsLoggedAndTheHistoryShowsBoth()
         {
             string name = Data.Unique("ویرایش");
-            string idPath = Data.Voucher(Data.Passenger(name), 9101);
+            int voucher = Data.UniqueNumber();
+            string idPath = Data.Voucher(Data.Passenger(name), voucher);
             string[] history = null;
             Vouchers(name, list =>
             {
                 var grid = list.Controls.OfType<DataGridView>().Single();
-                Ui.Select(grid, "VoucherNo", "9101");
+                Ui.Select(grid, "VoucherNo", voucher.ToString());
                 Ui.When(form =>
                 {
                     var edit = (frmPathPassengerEdit)form;
@@ -82,7 +83,7 @@ namespace IxriLia.Tests
                     Ui.Click(edit, "btnSave");
                 });
                 Ui.Click(list, "btnEdit");
-                Ui.Select(grid, "VoucherNo", "9101");
+                Ui.Select(grid, "VoucherNo", voucher.ToString());
                 Ui.When(form => { history = ((frmSecure)form).dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Details"].Value.ToString()).ToArray(); form.Close(); });
                 Ui.Click(list, "button1");
                 Ui.Answer(DialogResult.Yes);
@@ -91,7 +92,7 @@ namespace IxriLia.Tests
             });
             Assert.Contains("تغییر تعداد بزرگسال از 2 به 3", Assert.Single(history));
             Assert.Equal("0", Db.Scalar("SELECT COUNT(*) FROM tblPath WHERE idPath = " + idPath));
-            Assert.StartsWith(" حذف وچر شماره 9101", Log(idPath).Last());
+            Assert.StartsWith(" حذف وچر شماره " + voucher, Log(idPath).Last());
         }
     
         [Fact]
@@ -127,11 +128,12 @@ namespace IxriLia.Tests
         public void PrintsTheVouchersAndTheLetterAndQueuesTheSms()
         {
             string name = Data.Unique("چاپ");
-            string idPath = Data.Voucher(Data.Passenger(name, mobile: "09125550000"), 9201);
+            int voucher = Data.UniqueNumber();
+            string idPath = Data.Voucher(Data.Passenger(name, mobile: "09125550000"), voucher);
             Viewer farsi = null, letter = null, english = null;
             Vouchers(name, list =>
             {
-                Ui.Select(list.Controls.OfType<DataGridView>().Single(), "VoucherNo", "9201");
+                Ui.Select(list.Controls.OfType<DataGridView>().Single(), "VoucherNo", voucher.ToString());
                 Ui.When(form =>
                 {
                     Ui.When(print => { farsi = new Viewer(print); print.Close(); });
@@ -148,9 +150,9 @@ namespace IxriLia.Tests
             });
             Assert.Equal("rptVoucherFarsi.rpt", farsi.Report);
             Assert.Equal(new[] { "Mashhad" }, farsi.Column("City"));
-            Assert.Equal(new[] { "CYRIVO-9201" }, farsi.Column("VoucherNo"));
+            Assert.Equal(new[] { "CYRIVO-" + voucher }, farsi.Column("VoucherNo"));
             Assert.Equal("Moarefi.rpt", letter.Report);
-            Assert.Equal("CYRIVO-9201", letter["VoucherNo"]);
+            Assert.Equal("CYRIVO-" + voucher, letter["VoucherNo"]);
             Assert.Equal(new[] { idPath }, letter.Column("idPath"));
             Assert.Equal("Voucher.rpt", english.Report);
             Assert.Equal(new[] { "هتل نمونه" }, english.Column("Hotel"));
@@ -165,9 +167,12 @@ namespace IxriLia.Tests
         public void AllVouchersOfADateAreListedSearchedAndOpened()
         {
             string name = Data.Unique("روز"), date = Data.UniqueDate();
-            Data.Voucher(Data.Passenger(name), 9301, enterFa: date);
-            Data.Voucher(Data.Passenger(Data.Unique("روز")), 9302, exitFa: date);
-            Data.Voucher(Data.Passenger(Data.Unique("دیگر")), 9303);
+            int voucher = Data.UniqueNumber();
+            Data.Voucher(Data.Passenger(name), voucher, enterFa: date);
+            int other = Data.UniqueNumber();
+            Data.Voucher(Data.Passenger(Data.Unique("روز")), other, exitFa: date);
+            int third = Data.UniqueNumber();
+            Data.Voucher(Data.Passenger(Data.Unique("دیگر")), third);
             string opened = null;
             int listed = 0, byName = 0, byVoucher = 0;
             Ui.When(form =>
@@ -179,7 +184,7 @@ namespace IxriLia.Tests
                 Ui.Key(search, Keys.Enter);
                 byName = grid.Rows.Count;
                 search = Ui.Find<TextBox>(form, "txtSearchVoucher");
-                search.Text = "9302";
+                search.Text = other.ToString();
                 Ui.Key(search, Keys.Enter);
                 byVoucher = grid.Rows.Count;
                 Ui.When(edit => { opened = ((frmPathPassengerEdit)edit).txtVoucher.Text; edit.Close(); });
@@ -193,7 +198,7 @@ namespace IxriLia.Tests
                 main.btnPathAll.PerformClick();
             });
             Assert.Equal(new[] { 2, 1, 1 }, new[] { listed, byName, byVoucher });
-            Assert.Equal("9302", opened);
+            Assert.Equal(other.ToString(), opened);
         }
     }
 }
