@@ -36,14 +36,8 @@ namespace IxriLia.Tests
             {
                 var grid = Ui.Find<DataGridView>(list, "dgv");
                 all = grid.Rows.Count;
-                var search = Ui.Find<TextBox>(list, "txtSearch");
-                search.Text = name;
-                Ui.Key(search, Keys.Enter);
-                byName = grid.Rows.Count;
-                search = Ui.Find<TextBox>(list, "txtSearchVoucher");
-                search.Text = other.ToString();
-                Ui.Key(search, Keys.Enter);
-                byVoucher = grid.Rows.Count;
+                byName = Ui.Search(list, "txtSearch", name);
+                byVoucher = Ui.Search(list, "txtSearchVoucher", other.ToString());
             });
             Assert.Equal(int.Parse(Db.Scalar("SELECT COUNT(*) FROM tblPath")), all);
             Assert.Equal(2, byName);
@@ -84,7 +78,8 @@ namespace IxriLia.Tests
             });
             Assert.Equal("1", Db.Scalar("SELECT COUNT(*) FROM tblFactor WHERE idPath = " + idPath));
             Assert.Equal("80", Db.Scalar("SELECT Payment FROM tblFactor WHERE idPath = " + idPath));
-            Assert.Equal(new[] { "ذخيره اطلاعات موفقيت آميز بود", "تغییراتی جهت ذخیره سازی وجود ندارد ", "اطلاعات ذخيره نشد.لطفا صحت اطلاعات را بررسي كنيد", "ذخيره اطلاعات موفقيت آميز بود" }, Ui.Messages.Skip(1));
+            string notSaved = "اطلاعات ذخيره نشد.لطفا صحت اطلاعات را بررسي كنيد", saved = "ذخيره اطلاعات موفقيت آميز بود";
+            Assert.Equal(new[] { notSaved, saved, "تغییراتی جهت ذخیره سازی وجود ندارد ", notSaved, saved }, Ui.Messages);
             Assert.Equal(2, history.Length);
             Assert.Contains(history, h => h.Contains("تغییر پرداختی از 50 به 80"));
             Assert.Contains("ثبت فاکتور با شماره واچر", history);

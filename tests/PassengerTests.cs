@@ -30,10 +30,7 @@ namespace IxriLia.Tests
                 Ui.Select(grid, "NameFa", name);
                 Assert.Equal("شرکت نمونه", grid["CompanyName", grid.CurrentRow.Index].Value);
 
-                var search = Ui.Find<TextBox>(list, "txtSearch");
-                search.Text = name;
-                Ui.Key(search, Keys.Return);
-                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(1, Ui.Search(list, "txtSearch", name));
                 Ui.Click(list, "btnSumPassenger");
                 Assert.Equal("تعداد مسافرین:3", Ui.Find<Button>(list, "btnSumPassenger").Text);
 

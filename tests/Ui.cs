@@ -75,6 +75,15 @@ namespace IxriLia.Tests
                 .Invoke(control, new object[] { new KeyEventArgs(key) });
         }
 
+        /// <summary>Types the text into the search box and presses Enter; returns the rows the grid shows.</summary>
+        public static int Search(Form form, string box, string text)
+        {
+            var search = Find<TextBox>(form, box);
+            search.Text = text;
+            Key(search, Keys.Enter);
+            return Find<DataGridView>(form, "dgv").Rows.Count;
+        }
+
         /// <summary>Selects the grid row whose column holds the value; returns its index.</summary>
         public static int Select(DataGridView grid, string column, string value)
         {

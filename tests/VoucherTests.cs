@@ -21,6 +21,16 @@ namespace IxriLia.Tests
             Ui.Run(() => Session.Main().btnPassenger.PerformClick());
         }
 
+        /// <summary>Fills the places and dates of a voucher entering on 1403/03/01 for four nights.</summary>
+        static void Trip(frmPathPassengerEdit edit, string city, string hotel)
+        {
+            edit.cmbCity.Text = city;
+            edit.cmbHotel.Text = hotel;
+            edit.txtDateEnterFa.Text = "1403/03/01";
+            edit.txtDateExitFa.Text = "1403/03/05";
+            edit.txtSumNight.Text = "4";
+        }
+
         static string[] Log(string idPath)
         {
             return Db.Scalar("SELECT GROUP_CONCAT(Details ORDER BY idSecure SEPARATOR '|') FROM tblSecure WHERE idMadule = 1 AND idRefrenc = " + idPath).Split('|');
@@ -39,11 +49,7 @@ namespace IxriLia.Tests
                 {
                     var edit = (frmPathPassengerEdit)form;
                     number = edit.txtVoucher.Text;
-                    edit.cmbCity.Text = "Shiraz-شیراز";
-                    edit.cmbHotel.Text = "Zand-هتل زند";
-                    edit.txtDateEnterFa.Text = "1403/03/01";
-                    edit.txtDateExitFa.Text = "1403/03/05";
-                    edit.txtSumNight.Text = "4";
+                    Trip(edit, "Shiraz-شیراز", "Zand-هتل زند");
                     edit.txtAdult.Text = "2";
                     edit.txtChild.Text = "1";
                     edit.cmbTypeRoom.Text = "Double Bed Room";
@@ -107,11 +113,7 @@ namespace IxriLia.Tests
                 {
                     var edit = (frmPathPassengerEdit)form;
                     edit.txtVoucher.Text = "";
-                    edit.cmbCity.Text = "Shiraz";
-                    edit.cmbHotel.Text = "Zand";
-                    edit.txtDateEnterFa.Text = "1403/03/01";
-                    edit.txtDateExitFa.Text = "1403/03/05";
-                    edit.txtSumNight.Text = "4";
+                    Trip(edit, "Shiraz", "Zand");
                     Ui.Click(edit, "btnSave");
                     Assert.True(edit.Visible);
                     Ui.Click(edit, "btnClose");
@@ -179,14 +181,8 @@ namespace IxriLia.Tests
             {
                 var grid = Ui.Find<DataGridView>(form, "dgv");
                 listed = grid.Rows.Count;
-                var search = Ui.Find<TextBox>(form, "txtSearch");
-                search.Text = name;
-                Ui.Key(search, Keys.Enter);
-                byName = grid.Rows.Count;
-                search = Ui.Find<TextBox>(form, "txtSearchVoucher");
-                search.Text = other.ToString();
-                Ui.Key(search, Keys.Enter);
-                byVoucher = grid.Rows.Count;
+                byName = Ui.Search(form, "txtSearch", name);
+                byVoucher = Ui.Search(form, "txtSearchVoucher", other.ToString());
                 Ui.When(edit => { opened = ((frmPathPassengerEdit)edit).txtVoucher.Text; edit.Close(); });
                 Ui.Click(form, "btnViewVoucher");
                 form.Close();
