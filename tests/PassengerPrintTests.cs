@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using IxriLia.UserInterFace;
 using Xunit;
@@ -39,11 +40,11 @@ namespace IxriLia.Tests
         [Fact]
         public void ReportBoxPrintsThePassengersBetweenTwoDates()
         {
-            string inside = Data.Unique("داخل");
-            string outside = Data.Unique("خارج");
+            string inside = Data.Unique("داخل"), outside = Data.Unique("خارج"), byAdmin = Data.Unique("مدیر");
             Data.Passenger(inside, 1, dateRecFa: "1399/05/10");
             Data.Passenger(outside, 1, dateRecFa: "1399/06/10");
-            Viewer shown = null;
+            Data.Voucher(Data.Passenger(byAdmin, 1, dateRecFa: "1399/05/12"), Data.UniqueNumber());
+            Viewer shown = null, ofAdmin = null;
             Ui.When(list =>
             {
                 Ui.Find<CheckBox>(list, "chkReportRezarv").Checked = true;
@@ -51,11 +52,17 @@ namespace IxriLia.Tests
                 Ui.Find<TextBox>(list, "txtTa").Text = "1399/05/31";
                 Ui.When(print => { shown = new Viewer(print); print.Close(); });
                 Ui.Click(list, "btnPrint");
+                Ui.Find<ComboBox>(list, "cmbUser").SelectedItem = "Admin";
+                Ui.When(print => { ofAdmin = new Viewer(print); print.Close(); });
+                Ui.Click(list, "btnPrint");
                 list.Close();
             });
             Ui.Run(() => Session.Main().btnPassenger.PerformClick());
             Assert.Equal("rptChange.rpt", shown.Report);
             Assert.Contains(inside, shown.Column("NameFa"));
+            Assert.Contains(byAdmin, shown.Column("NameFa"));
+            Assert.Equal(new[] { byAdmin }, ofAdmin.Column("NameFa").Where(n => n == byAdmin || n == inside));
+            Assert.Equal("Admin", ofAdmin["userCreator"]);
             Assert.DoesNotContain(outside, shown.Column("NameFa"));
             Assert.Equal("1399/05/01", shown["azDate"]);
             Assert.Equal("1399/05/31", shown["taDate"]);

@@ -30,10 +30,13 @@ namespace IxriLia.Tests
                 Ui.Select(grid, "NameFa", name);
                 Assert.Equal("شرکت نمونه", grid["CompanyName", grid.CurrentRow.Index].Value);
 
+                int all = grid.Rows.Count;
                 Assert.Equal(1, Ui.Search(list, "txtSearch", name));
                 Ui.Click(list, "btnSumPassenger");
                 Assert.Equal("تعداد مسافرین:3", Ui.Find<Button>(list, "btnSumPassenger").Text);
 
+                Assert.Equal(all, Ui.Search(list, "txtSearch", ""));
+                Ui.Search(list, "txtSearch", name);
                 Ui.Select(grid, "NameFa", name);
                 Ui.Click(list, "btnPony");
                 Assert.Equal("1", Db.Scalar("SELECT Pony FROM tblPassenger WHERE idPasseger = " + id));
