@@ -151,6 +151,10 @@ namespace IxriLia.Class
                     DG.RowsDefaultCellStyle.SelectionBackColor = System.Drawing.SystemColors.Highlight;
                     DG.RowsDefaultCellStyle.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
                     DG.MultiSelect = false;
+                    // Rows take the height of this font: Mono draws no text in a row too low for it.
+                    DG.RowTemplate.Height = 30;
+                    foreach (DataGridViewRow row in DG.Rows)
+                        row.Height = DG.RowTemplate.Height;
                 }
             }
         }

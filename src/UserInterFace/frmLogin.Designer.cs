@@ -34,16 +34,16 @@ namespace IxriLia.UserInterFace
             // 
             // label1
             // 
-            this.label1.Location = new System.Drawing.Point(230, 20);
+            this.label1.Location = new System.Drawing.Point(225, 20);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(90, 28);
+            this.label1.Size = new System.Drawing.Size(110, 28);
             this.label1.Text = "نام کاربری:";
             // 
             // label2
             // 
-            this.label2.Location = new System.Drawing.Point(230, 60);
+            this.label2.Location = new System.Drawing.Point(225, 60);
             this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(90, 28);
+            this.label2.Size = new System.Drawing.Size(110, 28);
             this.label2.Text = "رمز عبور:";
             // 
             // txtUserName
