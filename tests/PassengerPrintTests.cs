@@ -14,7 +14,9 @@ namespace IxriLia.Tests
             string name = Data.Unique("خلاصه");
             string id = Data.Passenger(name, 2);
             int voucher = Data.UniqueNumber();
-            Data.Invoice(Data.Voucher(id, voucher), 100, 250);
+            string idPath = Data.Voucher(id, voucher);
+            Data.Invoice(idPath, 100, 250);
+            Db.Exec("UPDATE tblPath SET CAdultTour = NULL, AdultTour = NULL WHERE idPath = " + idPath);
             Db.Exec("UPDATE tblSetting SET Bank1 = 'Mellat', Bank4 = 'Sepah', BankOwner1 = 'Owner Mellat', BankOwner4 = 'Owner Sepah', BankOwner5 = 'Owner Saman'");
             Viewer shown = null;
             Ui.When(list =>
@@ -55,6 +57,8 @@ namespace IxriLia.Tests
                 Ui.Find<ComboBox>(list, "cmbUser").SelectedItem = "Admin";
                 Ui.When(print => { ofAdmin = new Viewer(print); print.Close(); });
                 Ui.Click(list, "btnPrint");
+                Ui.Find<CheckBox>(list, "chkReportRezarv").Checked = false;
+                Ui.Select(Ui.Find<DataGridView>(list, "dgv"), "NameFa", outside);
                 list.Close();
             });
             Ui.Run(() => Session.Main().btnPassenger.PerformClick());

@@ -57,7 +57,7 @@ namespace IxriLia.Tests
         [Fact]
         public void NewAndEditPassenger()
         {
-            string name = Data.Unique("جدید");
+            string name = Data.Unique("جدید"), renamed = Data.Unique("تغییر");
             Ui.When(list =>
             {
                 Ui.When(edit =>
@@ -70,8 +70,10 @@ namespace IxriLia.Tests
                     form.cmbNationality.Text = "ایران";
                     Ui.Click(form, "btnSave");
                 });
+                Assert.Equal(0, Ui.Search(list, "txtSearch", "nothing-matches"));
                 Ui.Click(list, "btnNew");
                 var grid = Grid(list);
+                Ui.Search(list, "txtSearch", name);
                 int row = Ui.Select(grid, "NameFa", name);
                 Assert.Equal("5", grid["SumPerson", row].Value.ToString());
                 Assert.Equal("رزرو", grid["State", row].Value);
@@ -80,18 +82,21 @@ namespace IxriLia.Tests
                 {
                     var form = (frmPassengerEdit)edit;
                     Assert.Equal("09120000001", form.txtMobile.Text);
+                    form.txtNameFa.Text = renamed;
                     form.txtMobile.Text = "09129999999";
                     form.cmbState.Text = "وارد شده";
                     Ui.Click(form, "btnSave");
                 });
                 Ui.Click(list, "btnEdit");
-                row = Ui.Select(grid, "NameFa", name);
+                Assert.Equal(0, grid.Rows.Count);
+                Ui.Search(list, "txtSearch", "");
+                row = Ui.Select(grid, "NameFa", renamed);
                 Assert.Equal("09129999999", grid["Mobile", row].Value);
                 Assert.Equal("وارد شده", grid["State", row].Value);
                 list.Close();
             });
             Ui.Run(() => Session.Main().btnPassenger.PerformClick());
-            Assert.Equal("09129999999", Db.Scalar("SELECT Mobile FROM tblPassenger WHERE NameFa = '" + name + "'"));
+            Assert.Equal("09129999999", Db.Scalar("SELECT Mobile FROM tblPassenger WHERE NameFa = '" + renamed + "'"));
         }
     }
 }

@@ -71,6 +71,33 @@ namespace IxriLia.Tests
         }
 
         [Fact]
+        public void ANewVoucherIsListedAfterTheListWasEmptied()
+        {
+            string name = Data.Unique("خالی");
+            string id = Data.Passenger(name);
+            Data.Voucher(id, Data.UniqueNumber());
+            Data.Voucher(id, Data.UniqueNumber());
+            string number = null;
+            Vouchers(name, list =>
+            {
+                var grid = list.Controls.OfType<DataGridView>().Single();
+                grid.CurrentCell = grid["VoucherNo", 1];
+                Ui.When(edit => edit.Close());
+                Ui.Click(list, "btnEdit");
+                for (int i = 0; i < 2; i++) { Ui.Answer(DialogResult.Yes); Ui.Click(list, "btnDelete"); }
+                Ui.When(form =>
+                {
+                    var edit = (frmPathPassengerEdit)form;
+                    number = edit.txtVoucher.Text;
+                    Trip(edit, "Shiraz-شیراز", "Zand-هتل زند");
+                    Ui.Click(edit, "btnSave");
+                });
+                Ui.Click(list, "btnNew");
+                Assert.Equal(0, Ui.Select(grid, "VoucherNo", number));
+            });
+        }
+
+        [Fact]
         public void AnEditIsLoggedADeleteIsLoggedAndTheHistoryShowsBoth()
         {
             string name = Data.Unique("ویرایش");
@@ -195,6 +222,46 @@ namespace IxriLia.Tests
             });
             Assert.Equal(new[] { 2, 1, 1 }, new[] { listed, byName, byVoucher });
             Assert.Equal(other.ToString(), opened);
+        }
+
+        [Fact]
+        public void TheDateListKeepsWorkingAfterAnEmptySearchAndAnEditThatLeavesTheSearch()
+        {
+            string date = Data.UniqueDate();
+            Data.Voucher(Data.Passenger(Data.Unique("شهر")), Data.UniqueNumber(), enterFa: date);
+            Data.Voucher(Data.Passenger(Data.Unique("شهر")), Data.UniqueNumber(), enterFa: date);
+            string idPath = null, user = null;
+            int left = -1;
+            Ui.When(form =>
+            {
+                var grid = Ui.Find<DataGridView>(form, "dgv");
+                foreach (string box in new[] { "txtSearch", "txtSearchVoucher" })
+                {
+                    Assert.Equal(0, Ui.Search(form, box, "nothing-matches"));
+                    Ui.Key(Ui.Find<TextBox>(form, box), Keys.Up);
+                    Ui.Key(Ui.Find<TextBox>(form, box), Keys.Down);
+                }
+                Assert.Equal(2, Ui.Search(form, "txtSearch", "Mashhad"));
+                grid.CurrentCell = grid["VoucherNo", 1];
+                idPath = grid["idPath", 1].Value.ToString();
+                Ui.When(edit =>
+                {
+                    ((frmPathPassengerEdit)edit).cmbCity.Text = "Shiraz-شیراز";
+                    Ui.Click(edit, "btnSave");
+                });
+                Ui.Click(form, "btnViewVoucher");
+                left = grid.Rows.Count;
+                form.Close();
+            });
+            Ui.Run(() =>
+            {
+                var main = Session.Main();
+                user = Session.UserId;
+                main.txtInDate.Text = date;
+                main.btnPathAll.PerformClick();
+            });
+            Assert.Equal(1, left);
+            Assert.Equal("Shiraz-شیراز 1000 Reza 1 " + user, Db.Scalar("SELECT CONCAT_WS(' ', City, Price, Promisor, idUserCreator, idUserEditor) FROM tblPath WHERE idPath = " + idPath));
         }
     }
 }

@@ -974,8 +974,8 @@ namespace IxriLia.UserInterFace
                 try
                 {
                     // Both sums use isnull(..., 0), so a passenger with no rows returns Pay 0 and
-                    // Total 0 rather than NULL.
-                    refVersion.ChangeDataBase("create procedure tblFactor_SumPayment( @idPassenger int ) as begin select isnull(  SUM(payment),0) as Pay,isnull( sum(((TransferApHt*PriceUnitTransfer +TransferHtAp *PriceUnitTransfer+SumNight*PriceUnitHotel)+(isnull((CAdultTicket*AdultTicketForward +CChildTicket*ChildTicketForward +CInfantTicket*InfantTicketForward ),0)+isnull((CAdultTicket*AdultTicketBack +CChildTicket*ChildTicketBack +CInfantTicket*InfantTicketBack ),0))+(CAdultTour*AdultTour+CChildTour*ChildTour+CInfantTour*InfantTour ))),0) as Total from View_FactorPassengerPath where idPassenger = @idPassenger  end");
+                    // Total 0 rather than NULL; a path without tour data counts its tour as 0.
+                    refVersion.ChangeDataBase("create procedure tblFactor_SumPayment( @idPassenger int ) as begin select isnull(  SUM(payment),0) as Pay,isnull( sum(((TransferApHt*PriceUnitTransfer +TransferHtAp *PriceUnitTransfer+SumNight*PriceUnitHotel)+(isnull((CAdultTicket*AdultTicketForward +CChildTicket*ChildTicketForward +CInfantTicket*InfantTicketForward ),0)+isnull((CAdultTicket*AdultTicketBack +CChildTicket*ChildTicketBack +CInfantTicket*InfantTicketBack ),0))+isnull((CAdultTour*AdultTour+CChildTour*ChildTour+CInfantTour*InfantTour ),0))),0) as Total from View_FactorPassengerPath where idPassenger = @idPassenger  end");
                 }
                 catch { }
 

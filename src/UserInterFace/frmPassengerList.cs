@@ -198,10 +198,11 @@ namespace IxriLia.UserInterFace
             LoadData();
             dtPassenger.DefaultView.RowFilter = FilterItem;
             dtPassenger.DefaultView.Sort = SortItem;
-            if (dtPassenger.Rows.Count != 0)
+            if (dtPassenger.Rows.Count != 0 && CurrentItem < dgv.Rows.Count)
             {
                 // The selection is restored by row index, not by passenger id. After an insert,
-                // the same index may point at a different passenger.
+                // the same index may point at a different passenger, and a filter can leave the
+                // grid shorter than the table.
                 dgv.CurrentCell = dgv["NameFa", CurrentItem];
             }
             CSI.GridViewColoring(dgv);
@@ -244,7 +245,7 @@ namespace IxriLia.UserInterFace
                 dtPassenger.DefaultView.RowFilter = FilterItem;
                 dtPassenger.DefaultView.Sort = SortItem;
 
-                if (dtPassenger.Rows.Count != 0)
+                if (dtPassenger.Rows.Count != 0 && CurrentItem < dgv.Rows.Count)
                 {
                     dgv.CurrentCell = dgv["NameFa", CurrentItem];
                 }
@@ -716,6 +717,7 @@ namespace IxriLia.UserInterFace
             else
             {
                 groupBox1.Height = 30;
+                dtTemp.DefaultView.RowFilter = "";
                 dgv.DataSource = dtTemp;
                 txtSearch.Enabled = true;
                 ColorGrid();

@@ -168,6 +168,35 @@ namespace IxriLia.UserInterFace
             p.cmbCreator.Text = dgv["Creator", dgv.CurrentRow.Index].Value.ToString();
             p.txtInfant.Text = dgv["Infant", dgv.CurrentRow.Index].Value.ToString();
             p.txtLssueHotel.Text = dgv["LssueHotel", dgv.CurrentRow.Index].Value.ToString();
+            // A save writes every field of the voucher back, so the tickets, tour, prices and
+            // users are filled too, or saving from this list would blank them.
+            p.txtCadultTicket.Text = dgv["CAdultTicket", dgv.CurrentRow.Index].Value.ToString();
+            p.txtCChildTicket.Text = dgv["CChildTicket", dgv.CurrentRow.Index].Value.ToString();
+            p.txtCInfantTicket.Text = dgv["CInfantTicket", dgv.CurrentRow.Index].Value.ToString();
+            p.txtAdultTicketForward.Text = dgv["AdultTicketForward", dgv.CurrentRow.Index].Value.ToString();
+            p.txtChildTicketForward.Text = dgv["ChildTicketForward", dgv.CurrentRow.Index].Value.ToString();
+            p.txtInfantTicketForward.Text = dgv["InfantTicketForward", dgv.CurrentRow.Index].Value.ToString();
+            p.txtChildTicketBack.Text = dgv["ChildTicketBack", dgv.CurrentRow.Index].Value.ToString();
+            p.txtInfantTicketBack.Text = dgv["InfantTicketBack", dgv.CurrentRow.Index].Value.ToString();
+            p.txtAdultTicketBack.Text = dgv["AdultTicketBack", dgv.CurrentRow.Index].Value.ToString();
+            p.txtTour.Text = dgv["Tour", dgv.CurrentRow.Index].Value.ToString();
+            p.txtCAdultTour.Text = dgv["CAdultTour", dgv.CurrentRow.Index].Value.ToString();
+            p.txtCChildTour.Text = dgv["CChildTour", dgv.CurrentRow.Index].Value.ToString();
+            p.txtCInfantTour.Text = dgv["CInfantTour", dgv.CurrentRow.Index].Value.ToString();
+            p.txtAdultTour.Text = dgv["AdultTour", dgv.CurrentRow.Index].Value.ToString();
+            p.txtChildTour.Text = dgv["ChildTour", dgv.CurrentRow.Index].Value.ToString();
+            p.txtInfantTour.Text = dgv["InfantTour", dgv.CurrentRow.Index].Value.ToString();
+            p.txtDetailsVoucher.Text = dgv["DetailsVoucher", dgv.CurrentRow.Index].Value.ToString();
+            p.txtPathForward.Text = dgv["PathForward", dgv.CurrentRow.Index].Value.ToString();
+            p.txtPathBack.Text = dgv["PathBack", dgv.CurrentRow.Index].Value.ToString();
+            p.txtCommission.Text = dgv["Commission", dgv.CurrentRow.Index].Value.ToString();
+            p.txtPrice.Text = dgv["Price", dgv.CurrentRow.Index].Value.ToString();
+            p.txtRebate.Text = dgv["Rebate", dgv.CurrentRow.Index].Value.ToString();
+            p.cmbPrimisor.Text = dgv["Promisor", dgv.CurrentRow.Index].Value.ToString();
+            p.txtTypeReserv.Text = dgv["TypeReserv", dgv.CurrentRow.Index].Value.ToString();
+            p.idUserActive = idUser;
+            p.idUserCreator = dgv["idUserCreator", dgv.CurrentRow.Index].Value.ToString();
+            p.idUserEditor = idUser;
 
             // این بخش مربوط به لیست باکس مربوط به نوع اتاق هست
             string[] items = new string[30];
@@ -214,9 +243,9 @@ namespace IxriLia.UserInterFace
             dtPath.DefaultView.RowFilter = FilterItem;
             dtPath.DefaultView.Sort = SortItem;
           
-            // The check is on the table's row count, not the grid's. A filter that leaves the grid
-            // with fewer rows than CurrentItem makes the lookup below go out of range.
-            if (dtPath.Rows.Count != 0)
+            // A filter can leave the grid with fewer rows than before, so the saved index is only
+            // used when it is still inside the grid's row count.
+            if (dtPath.Rows.Count != 0 && CurrentItem < dgv.Rows.Count)
             {
                 dgv.CurrentCell = dgv["VoucherNo", CurrentItem];
             }
@@ -259,14 +288,13 @@ namespace IxriLia.UserInterFace
             {
                 // Up and Down move the selection from inside the text box, so staff can step
                 // through results without leaving the search field. The bounds checks stop the
-                // move at the first and last rows. With no rows, CurrentRow is null and this line
-                // throws.
-                if (dgv.CurrentRow.Index > 0)
+                // move at the first and last rows; with no rows there is no current row to move.
+                if (dgv.CurrentRow != null && dgv.CurrentRow.Index > 0)
                     dgv.CurrentCell = dgv["VoucherNo", dgv.CurrentRow.Index - 1];
             }
             if (e.KeyData == Keys.Down)
             {
-                if (dgv.CurrentRow.Index < dgv.Rows.Count - 1)
+                if (dgv.CurrentRow != null && dgv.CurrentRow.Index < dgv.Rows.Count - 1)
                     dgv.CurrentCell = dgv["VoucherNo", dgv.CurrentRow.Index + 1];
             }
         }
@@ -290,12 +318,12 @@ namespace IxriLia.UserInterFace
             }
             if (e.KeyData == Keys.Up)
             {
-                if (dgv.CurrentRow.Index > 0)
+                if (dgv.CurrentRow != null && dgv.CurrentRow.Index > 0)
                     dgv.CurrentCell = dgv["VoucherNo", dgv.CurrentRow.Index - 1];
             }
             if (e.KeyData == Keys.Down)
             {
-                if (dgv.CurrentRow.Index < dgv.Rows.Count - 1)
+                if (dgv.CurrentRow != null && dgv.CurrentRow.Index < dgv.Rows.Count - 1)
                     dgv.CurrentCell = dgv["VoucherNo", dgv.CurrentRow.Index + 1];
             }
         }

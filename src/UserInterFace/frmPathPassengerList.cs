@@ -137,7 +137,7 @@ namespace IxriLia.UserInterFace
             SortItem = dtPath.DefaultView.Sort.ToString();
             FilterItem= dtPath.DefaultView.RowFilter.ToString();
             // CurrentRow is only read when there are rows. On an empty grid CurrentItem keeps
-            // whatever value it held before.
+            // whatever value it held before, so it is checked against the grid after the reload.
             if (dgv.Rows.Count > 0)
                 CurrentItem = this.dgv.CurrentRow.Index;
 
@@ -159,7 +159,7 @@ namespace IxriLia.UserInterFace
             dtPath.DefaultView.RowFilter = FilterItem;
             dtPath.DefaultView.Sort = SortItem;
 
-            if (dtPath.Rows.Count != 0)
+            if (dtPath.Rows.Count != 0 && CurrentItem < dgv.Rows.Count)
                 this.dgv.CurrentCell = this.dgv["VoucherNo", CurrentItem];
             CSI.GridViewColoring(dgv);
             

@@ -282,19 +282,19 @@ CREATE PROCEDURE tblFactor_SumPayment(p_idPassenger INT)
   SELECT IFNULL(SUM(Payment), 0) AS Pay, IFNULL(SUM((TransferApHt * PriceUnitTransfer + TransferHtAp * PriceUnitTransfer + SumNight * PriceUnitHotel)
     + (IFNULL(CAdultTicket * AdultTicketForward + CChildTicket * ChildTicketForward + CInfantTicket * InfantTicketForward, 0)
     + IFNULL(CAdultTicket * AdultTicketBack + CChildTicket * ChildTicketBack + CInfantTicket * InfantTicketBack, 0))
-    + (CAdultTour * AdultTour + CChildTour * ChildTour + CInfantTour * InfantTour)), 0) AS Total
+    + IFNULL(CAdultTour * AdultTour + CChildTour * ChildTour + CInfantTour * InfantTour, 0)), 0) AS Total
   FROM View_FactorPassengerPath WHERE idPassenger = p_idPassenger //
 CREATE PROCEDURE Report_Factor(p_idPath INT)
   SELECT f.*, IFNULL((TransferApHt * PriceUnitTransfer + TransferHtAp * PriceUnitTransfer + SumNight * PriceUnitHotel)
     + (IFNULL(CAdultTicket * AdultTicketForward + CChildTicket * ChildTicketForward + CInfantTicket * InfantTicketForward, 0)
     + IFNULL(CAdultTicket * AdultTicketBack + CChildTicket * ChildTicketBack + CInfantTicket * InfantTicketBack, 0))
-    + (CAdultTour * AdultTour + CChildTour * ChildTour + CInfantTour * InfantTour), 0) AS Total
+    + IFNULL(CAdultTour * AdultTour + CChildTour * ChildTour + CInfantTour * InfantTour, 0), 0) AS Total
   FROM View_FactorPassengerPath f WHERE idPath = p_idPath //
 CREATE PROCEDURE ReportFactorPassenger(p_idPassenger INT)
   SELECT f.*, IFNULL((TransferApHt * PriceUnitTransfer + TransferHtAp * PriceUnitTransfer + SumNight * PriceUnitHotel)
     + (IFNULL(CAdultTicket * AdultTicketForward + CChildTicket * ChildTicketForward + CInfantTicket * InfantTicketForward, 0)
     + IFNULL(CAdultTicket * AdultTicketBack + CChildTicket * ChildTicketBack + CInfantTicket * InfantTicketBack, 0))
-    + (CAdultTour * AdultTour + CChildTour * ChildTour + CInfantTour * InfantTour), 0) AS Total
+    + IFNULL(CAdultTour * AdultTour + CChildTour * ChildTour + CInfantTour * InfantTour, 0), 0) AS Total
   FROM View_FactorPassengerPath f WHERE idPassenger = p_idPassenger AND idFactor IS NOT NULL ORDER BY DateEnterFa //
 CREATE PROCEDURE Report_MoarefiName(p_idPath INT) SELECT * FROM View_PassengerPath WHERE idPath = p_idPath //
 CREATE PROCEDURE Report_MobileName() SELECT Mobile, NameFa, NameEn, DateRecEn, DateRecFa, Nationality FROM tblPassenger WHERE CHAR_LENGTH(Mobile) >= 10 //
