@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
@@ -6,11 +7,22 @@ using IxriLia.Reports;
 
 namespace IxriLia.Tests
 {
-    /// <summary>What a frmPrint that the program opened shows.</summary>
+    /// <summary>
+    /// What a frmPrint that the program opened shows; its rows are copied while it is open, as
+    /// the program disposes it once it is closed.
+    /// </summary>
     class Viewer
     {
         readonly frmPrint print;
-        public Viewer(Form form) { print = (frmPrint)form; }
+        readonly Dictionary<string, string[]> columns;
+
+        public Viewer(Form form)
+        {
+            print = (frmPrint)form;
+            var grid = Ui.Find<DataGridView>(print, "dgvRows");
+            columns = grid.Columns.Cast<DataGridViewColumn>().ToDictionary(c => c.Name,
+                c => grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[c.Index].Value.ToString()).ToArray());
+        }
 
         public string Report { get { return ((ReportDocument)print.crystalReportViewer1.ReportSource).FileName; } }
 
@@ -23,11 +35,6 @@ namespace IxriLia.Tests
             }
         }
 
-        public DataGridView Rows { get { return Ui.Find<DataGridView>(print, "dgvRows"); } }
-
-        public string[] Column(string name)
-        {
-            return Rows.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[name].Value.ToString()).ToArray();
-        }
+        public string[] Column(string name) { return columns[name]; }
     }
 }

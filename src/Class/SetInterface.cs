@@ -52,11 +52,10 @@ namespace IxriLia.Class
                 LoadSkin(item);
                 if (item is Label)
                 {
-                    // Returning here ends the whole call for this container, so later siblings of
-                    // a control named lblTitle keep their designer styling. Its own children were
-                    // already styled by the recursive call above.
+                    // A control named lblTitle keeps its designer styling; its later siblings are
+                    // still styled. Its own children were already styled by the recursive call above.
                     if (item.Name == "lblTitle")
-                        return;
+                        continue;
                     // Charset 178 is the GDI Arabic charset, which these Persian fonts use. Every
                     // font below passes the same value.
                     item.Font = new Font("B Roya", 12, FontStyle.Bold,GraphicsUnit.Point, ((System.Byte)(178)));

@@ -406,8 +406,8 @@ namespace IxriLia.UserInterFace
 		private void frmAbout_Load(object sender, System.EventArgs e)
 		{	
             IxriLia.Class.PersianDate pd = new IxriLia.Class.PersianDate();
-		    // Must equal the threshold of the last block in UpdateVersion. Each block writes this
-		    // value, not its own number, into the version row.
+		    // Must equal the threshold of the last block in UpdateVersion, which writes this value
+		    // into the version row; each earlier block writes the first version after its own.
 		    ExeVersion = "135";
 			ExeLastUpdate = "1395/02/27";
             dtVersion = refVersion.SelectAll();
@@ -445,7 +445,7 @@ namespace IxriLia.UserInterFace
 				// key the update needs. Only Rows[0] is used, so the table is expected to hold
 				// exactly one row.
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "101" , ExeLastUpdate  , "ZenteLor" );
 			}
 
 
@@ -462,7 +462,7 @@ namespace IxriLia.UserInterFace
                 }
                 catch { }
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "102" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
 			}
 
@@ -527,7 +527,7 @@ namespace IxriLia.UserInterFace
                 }
                 catch { }
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "103" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
 			}
 
@@ -629,7 +629,7 @@ namespace IxriLia.UserInterFace
                 }
                 catch { }
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "105" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
             }
 
@@ -677,7 +677,7 @@ namespace IxriLia.UserInterFace
                 }
                 catch { }
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "108" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
             }
 
@@ -709,7 +709,7 @@ namespace IxriLia.UserInterFace
                 catch { }
            
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "109" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
             }
 
@@ -729,7 +729,7 @@ namespace IxriLia.UserInterFace
 		        }
                 catch { }
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "113" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
             }
 
@@ -750,7 +750,7 @@ namespace IxriLia.UserInterFace
                 }
                 catch { }
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "114" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
             }
 
@@ -790,7 +790,7 @@ namespace IxriLia.UserInterFace
                 catch { }
 
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "117" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
             }
 
@@ -847,7 +847,7 @@ namespace IxriLia.UserInterFace
                 catch { }
 
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "121" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
             }
 
@@ -881,7 +881,7 @@ namespace IxriLia.UserInterFace
                 }
                 catch { }
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "125" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
             }
 
@@ -931,7 +931,7 @@ namespace IxriLia.UserInterFace
                 catch { }
 
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "127" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
             }
 
@@ -962,7 +962,7 @@ namespace IxriLia.UserInterFace
                 }
                 catch { }
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "128" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
             }
 
@@ -980,7 +980,7 @@ namespace IxriLia.UserInterFace
                 catch { }
 
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "129" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
             }
 
@@ -1028,7 +1028,7 @@ namespace IxriLia.UserInterFace
                 }
                 catch { }
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "130" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
             }
 
@@ -1189,7 +1189,7 @@ namespace IxriLia.UserInterFace
                 }
                 catch { }
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "132" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
             }
 
@@ -1203,7 +1203,7 @@ namespace IxriLia.UserInterFace
                 }
                 catch { }
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "133" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
             }
 
@@ -1221,7 +1221,7 @@ namespace IxriLia.UserInterFace
 
 
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "134" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
             }
 
@@ -1239,7 +1239,7 @@ namespace IxriLia.UserInterFace
                 catch { } 
                 
 				dtVersion = refVersion.SelectAll();
-				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion , ExeLastUpdate  , "ZenteLor" );
+				refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), "135" , ExeLastUpdate  , "ZenteLor" );
                 #endregion
             }
 

@@ -134,10 +134,11 @@ namespace IxriLia.UserInterFace
         }
         /// <summary>
         /// Builds a readable change description, one clause per field whose text differs from its
-        /// Tag snapshot. Clauses are appended to the Change field, not to a local string.
+        /// Tag snapshot. Clauses are appended to the Change field, which starts empty each time.
         /// </summary>
         string IsChange()
         {
+            Change = "";
             if (txtNameFa.Text != txtNameFa.Tag.ToString())
             {
                 Change = Change + " تغییر نام فارسی از " + txtNameFa.Tag + " به " + txtNameFa.Text;
@@ -532,6 +533,9 @@ namespace IxriLia.UserInterFace
                     frmPrint.ShowDialog();
                 }
             }
+            frmPrint.Dispose();
+            cr.Dispose();
+            rpt.Dispose();
             #endregion
         }
 

@@ -332,6 +332,7 @@ namespace IxriLia.UserInterFace
                 // sort.
                 this.CurrentItem = dgv.CurrentRow.Index;
                 frmFactorEdit.ShowDialog();
+                frmFactorEdit.Dispose();
                 // Reloads after the edit dialog so any saved changes show; the grid is rebound to
                 // a new table at this point.
                 this.LoadData();

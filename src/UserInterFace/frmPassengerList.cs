@@ -632,6 +632,9 @@ namespace IxriLia.UserInterFace
                 catch
                 {
                 }
+                frm.Dispose();
+                rpt.Dispose();
+                myReport.Dispose();
             }
         }
 
@@ -838,6 +841,9 @@ namespace IxriLia.UserInterFace
             catch
             {
             }
+            frm.Dispose();
+            rpt.Dispose();
+            myReport.Dispose();
         }
     }
 }

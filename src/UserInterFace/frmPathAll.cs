@@ -236,6 +236,7 @@ namespace IxriLia.UserInterFace
             // sorted or filtered on.
             CurrentItem = dgv.CurrentRow.Index;
             p.ShowDialog();
+            p.Dispose();
 
             // Reloading happens after ShowDialog returns, so edits saved in the voucher form
             // appear in the list.

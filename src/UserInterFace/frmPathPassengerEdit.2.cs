@@ -322,7 +322,7 @@ namespace IxriLia.UserInterFace
 
         private void txtSumNight_TextChanged(object sender, EventArgs e)
         {
-            if (txtSumNight.TextValue <= 0 & (txtSumNight.Text == ""))
+            if (txtSumNight.TextValue <= 0 | (txtSumNight.Text == ""))
                 MessageBox.Show("تعداد شب توقف نا معتبر است", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
@@ -399,6 +399,9 @@ namespace IxriLia.UserInterFace
                     frm.ShowDialog();
                 }
             }
+            frm.Dispose();
+            crystalReportDocument.Dispose();
+            crystalReport.Dispose();
         }
 
         private void Print()
@@ -477,6 +480,9 @@ namespace IxriLia.UserInterFace
                     frm.ShowDialog();
                 }
             }
+            frm.Dispose();
+            crystalReportDocument.Dispose();
+            crystalReport.Dispose();
         }
         private void PrintMoarefiName()
         {
@@ -548,6 +554,9 @@ namespace IxriLia.UserInterFace
                     frm.ShowDialog();
                 }
             }
+            frm.Dispose();
+            crystalReportDocument.Dispose();
+            crystalReport.Dispose();
         }
         #endregion
     }

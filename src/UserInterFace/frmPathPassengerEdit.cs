@@ -46,8 +46,8 @@ namespace IxriLia.UserInterFace
         public string idUserCreator { get { return storedValue5; } set { storedValue5 = value; } }
         public string idUserEditor { get { return storedValue6; } set { storedValue6 = value; } }
         /// <summary>
-        /// Accumulates the change-history text. Nothing shown clears it, so a second call to
-        /// IsChange on the same form appends every difference again.
+        /// Accumulates the change-history text; IsChange clears it before it compares, so a second
+        /// call on the same form does not append every difference again.
         /// </summary>
         string Change = "";
         DataTable dtSecure = new DataTable();
@@ -131,7 +131,7 @@ namespace IxriLia.UserInterFace
         /// </summary>
         private string IsChange()
         {
-
+            Change = "";
 
             // Comparisons are exact string matches, so added spaces or a different number format
             // count as a change even when the value means the same.
