@@ -1,4 +1,3 @@
-using System.Data.SqlClient;
 using System.Data;
 using System.Data.SqlClient;
 
@@ -16,10 +15,9 @@ namespace IxriLia.DataAccessLayer
 
         public DataTable SelectRow(string idCAM)
         {
-            int C = (int)CommandType.StoredProcedure;
             string sp = "tblCompanyAccountManual_SelectRow";
             SqlParameter[] para = { new SqlParameter("@idCAM", idCAM) };
-            return ExecuteDataTable((CommandType)C, sp, para);
+            return ExecuteDataTable(CommandType.StoredProcedure, sp, para);
         }
 
         /// <summary>
@@ -28,10 +26,9 @@ namespace IxriLia.DataAccessLayer
         /// </summary>
         public int Delete(string idCAM)
         {
-            int C = (int)CommandType.StoredProcedure;
             string sp = "tblCompanyAccountManual_DeleteRow";
             SqlParameter[] para = { new SqlParameter("@idCAM", idCAM) };
-            return ExecuteNoneQuery((CommandType)C, sp, para);
+            return ExecuteNoneQuery(CommandType.StoredProcedure, sp, para);
         }
 
         /// <summary>
@@ -41,19 +38,17 @@ namespace IxriLia.DataAccessLayer
         public int Insert(string idCompany, string DateRec, string PassengerName, string SumPerson,
             string DateTransfer, string Details1, string Bed, string Bes, string Details2)
         {
-            int C = (int)CommandType.StoredProcedure;
             string sp = "tblCompanyAccountManual_Insert";
             SqlParameter[] para = {new SqlParameter("idCompany", idCompany),new SqlParameter("DateRec", DateRec),
                 new SqlParameter("PassengerName", PassengerName),new SqlParameter("SumPerson", SumPerson),
                 new SqlParameter("DateTransfer", DateTransfer),new SqlParameter("Details1", Details1),
                 new SqlParameter("Bed", Bed),new SqlParameter("Bes", Bes),new SqlParameter("Details2", Details2)};
-            return ExecuteNoneQuery((CommandType)C, sp, para);
+            return ExecuteNoneQuery(CommandType.StoredProcedure, sp, para);
         }
 
         public int Update(string idCAM, string idCompany, string DateRec, string PassengerName, string SumPerson,
             string DateTransfer, string Details1, string Bed, string Bes, string Details2)
         {
-            int C = (int)CommandType.StoredProcedure;
             string sp = "tblCompanyAccountManual_Update";
             // idCAM picks the row; all other fields are sent again, so a value passed as null is
             // sent as a missing parameter, not kept from the stored row.
@@ -62,7 +57,7 @@ namespace IxriLia.DataAccessLayer
                 new SqlParameter("SumPerson", SumPerson),new SqlParameter("DateTransfer", DateTransfer),
                 new SqlParameter("Details1", Details1),new SqlParameter("Bed", Bed),
                 new SqlParameter("Bes", Bes),new SqlParameter("Details2", Details2)};
-            return ExecuteNoneQuery((CommandType)C, sp, para);
+            return ExecuteNoneQuery(CommandType.StoredProcedure, sp, para);
         }
     }
 }

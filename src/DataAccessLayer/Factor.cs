@@ -19,10 +19,9 @@ namespace IxriLia.DataAccessLayer
 
         public DataTable SelectRow(string IdFactor)
         {
-            CommandType commandType = CommandType.StoredProcedure;
             string procedureName = "tblFactor_SelectRow";
             SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@IdFactor", IdFactor) };
-            return this.ExecuteDataTable(commandType, procedureName, parameters);
+            return this.ExecuteDataTable(CommandType.StoredProcedure, procedureName, parameters);
         }
 
         public DataTable ListTypeService()
@@ -40,10 +39,9 @@ namespace IxriLia.DataAccessLayer
         /// </summary>
         public int Delete(string IdFactor)
         {
-            CommandType commandType = CommandType.StoredProcedure;
             string procedureName = "tblFactor_DeleteRow";
             SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@IdFactor", IdFactor) };
-            return this.ExecuteNoneQuery(commandType, procedureName, parameters);
+            return this.ExecuteNoneQuery(CommandType.StoredProcedure, procedureName, parameters);
         }
 
         public DataTable ListOprator()
@@ -67,10 +65,9 @@ namespace IxriLia.DataAccessLayer
         /// </summary>
         public DataTable SumPayment(string idPassenger)
         {
-            CommandType commandType = CommandType.StoredProcedure;
             string procedureName = "tblFactor_SumPayment";
             SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@idPassenger", idPassenger) };
-            return this.ExecuteDataTable(commandType, procedureName, parameters);
+            return this.ExecuteDataTable(CommandType.StoredProcedure, procedureName, parameters);
         }
 
         /// <summary>
@@ -83,7 +80,6 @@ namespace IxriLia.DataAccessLayer
             string Oprator, string ViewBox, string ViewAccount2,
             string Payment, string idUserCreator, string idUserEditor)
         {
-            CommandType commandType = CommandType.StoredProcedure;
             string procedureName = "tblFactor_Insert";
             // There are 15 slots for 15 values. Add a field only together with the array size and
             // the procedure's parameter list.
@@ -106,7 +102,7 @@ namespace IxriLia.DataAccessLayer
             // name matters for the match.
             parameters[14] = new SqlParameter("idUsereditor", idUserEditor);
 
-            return this.ExecuteNoneQuery(commandType, procedureName, parameters);
+            return this.ExecuteNoneQuery(CommandType.StoredProcedure, procedureName, parameters);
         }
 
         /// <summary>
@@ -119,7 +115,6 @@ namespace IxriLia.DataAccessLayer
             string Oprator, string ViewBox, string ViewAccount2,
             string Payment, string idUserCreator, string idUserEditor)
         {
-            CommandType commandType = CommandType.StoredProcedure;
             string procedureName = "tblFactor_Update";
             // There are 16 slots: idFactor followed by the 15 fields sent by Insert.
             SqlParameter[] parameters = new SqlParameter[16];
@@ -140,7 +135,7 @@ namespace IxriLia.DataAccessLayer
             parameters[14] = new SqlParameter("idUserCreator", idUserCreator);
             parameters[15] = new SqlParameter("idUsereditor", idUserEditor);
 
-            return this.ExecuteNoneQuery(commandType, procedureName, parameters);
+            return this.ExecuteNoneQuery(CommandType.StoredProcedure, procedureName, parameters);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Data.SqlClient;
 using System.Data;
 using System.Data.SqlClient;
 using System;
@@ -17,10 +16,9 @@ namespace IxriLia.DataAccessLayer
         /// </summary>
         public DataTable SelectAll(string State, string idCompany)
         {
-            int C = (int)CommandType.StoredProcedure;
             string sp = "tblPassenger_SelectAll";
             SqlParameter[] para = { new SqlParameter("@State", State),new SqlParameter("@idCompany", idCompany) };
-            return ExecuteDataTable((CommandType)C, sp, para);
+            return ExecuteDataTable(CommandType.StoredProcedure, sp, para);
         }
 
         /// <summary>
@@ -29,10 +27,9 @@ namespace IxriLia.DataAccessLayer
         /// </summary>
         public int UpdateState(string Date)
         {
-            int C = (int)CommandType.StoredProcedure;
             string sp = "tblPassenger_UpdateState";
             SqlParameter[] para = { new SqlParameter("@Date", Date)};
-            return ExecuteNoneQuery((CommandType)C, sp, para);
+            return ExecuteNoneQuery(CommandType.StoredProcedure, sp, para);
         }
 
         public DataTable ListNationality()
@@ -57,20 +54,18 @@ namespace IxriLia.DataAccessLayer
 
         public DataTable SelectRow(string IdPassenger)
         {
-            int C = (int)CommandType.StoredProcedure;
             string sp = "tblPassenger_SelectRow";
             // The name "@IdPasseger" must match the procedure's parameter exactly; renaming it to
             // the class spelling would stop the value binding.
             SqlParameter[] para = { new SqlParameter("@IdPasseger", IdPassenger) };
-            return ExecuteDataTable((CommandType)C, sp, para);
+            return ExecuteDataTable(CommandType.StoredProcedure, sp, para);
         }
 
         public int Delete(string IdPassenger)
         {
-            int C = (int)CommandType.StoredProcedure;
             string sp = "tblPassenger_DeleteRow";
             SqlParameter[] para = { new SqlParameter("@IdPassenger", IdPassenger) };
-            return ExecuteNoneQuery((CommandType)C, sp, para);
+            return ExecuteNoneQuery(CommandType.StoredProcedure, sp, para);
         }
 
         /// <summary>
@@ -79,20 +74,18 @@ namespace IxriLia.DataAccessLayer
         /// </summary>
         public int Insert(string idCompany, string NameFa, string NameEn, string DateRecFa, string DateRecEn, string SumPerson, string Nationality, string State, string Tel, string Mobile, string Address, string Detailes, string FromCompany)
         {
-            int C = (int)CommandType.StoredProcedure;
             string sp = "tblPassenger_Insert";
             SqlParameter[] para = {new SqlParameter("idCompany", idCompany),new SqlParameter("NameFa", NameFa),new SqlParameter("NameEn", NameEn),new SqlParameter("DateRecFa", DateRecFa),new SqlParameter("DateRecEn", DateRecEn),new SqlParameter("SumPerson", SumPerson),new SqlParameter("Nationality", Nationality),new SqlParameter("State", State),new SqlParameter("Tel", Tel),new SqlParameter("Mobile", Mobile),new SqlParameter("Address", Address),new SqlParameter("Detailes", Detailes),new SqlParameter("FromCompany", FromCompany)};
-            return ExecuteNoneQuery((CommandType)C, sp, para);
+            return ExecuteNoneQuery(CommandType.StoredProcedure, sp, para);
         }
 
         public int Update(string IdPassenger, string idCompany, string NameFa, string NameEn, string DateRecFa, string DateRecEn, string SumPerson, string Nationality, string State, string Tel, string Mobile, string Address, string Detailes, string FromCompany)
         {
-            int C = (int)CommandType.StoredProcedure;
             string sp = "tblPassenger_Update";
             // Update binds the row key as "IdPasseger", the same spelling SelectRow uses, while
             // Delete uses "@IdPassenger".
             SqlParameter[] para = {new SqlParameter("IdPasseger", IdPassenger),new SqlParameter("idCompany", idCompany),new SqlParameter("NameFa", NameFa),new SqlParameter("NameEn", NameEn),new SqlParameter("DateRecFa", DateRecFa),new SqlParameter("DateRecEn", DateRecEn),new SqlParameter("SumPerson", SumPerson),new SqlParameter("Nationality", Nationality),new SqlParameter("State", State),new SqlParameter("Tel", Tel),new SqlParameter("Mobile", Mobile),new SqlParameter("Address", Address),new SqlParameter("Detailes", Detailes),new SqlParameter("FromCompany", FromCompany)};
-            return ExecuteNoneQuery((CommandType)C, sp, para);
+            return ExecuteNoneQuery(CommandType.StoredProcedure, sp, para);
         }
 
         /// <summary>
@@ -101,10 +94,9 @@ namespace IxriLia.DataAccessLayer
         /// </summary>
         public int UpdatePony(string IdPassenger,string Pony)
         {
-            int C = (int)CommandType.StoredProcedure;
             string sp = "tblPassengerPony_Update";
             SqlParameter[] para = { new SqlParameter("IdPasseger", IdPassenger), new SqlParameter("Pony", Pony)};
-            return ExecuteNoneQuery((CommandType)C, sp, para);
+            return ExecuteNoneQuery(CommandType.StoredProcedure, sp, para);
         }
     }
 }

@@ -3,7 +3,6 @@ namespace IxriLia.DataAccessLayer
     using System;
     using System.Data;
     using System.Data.SqlClient;
-    using IxriLia.DataAccessLayer;
 
     /// <summary>
     /// Data access for trip legs (tblPath rows), their vouchers and the lookup lists used when
@@ -19,10 +18,9 @@ namespace IxriLia.DataAccessLayer
         {
             // The procedure name and parameter names must match the database exactly. Renaming
             // either here or in SQL breaks the call at run time, not at compile time.
-            CommandType commandType = CommandType.StoredProcedure;
             string procedureName = "tblPath_SelectAll";
             SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@InDate", Indate) };
-            return this.ExecuteDataTable(commandType, procedureName, parameters);
+            return this.ExecuteDataTable(CommandType.StoredProcedure, procedureName, parameters);
         }
 
         /// <summary>
@@ -30,10 +28,9 @@ namespace IxriLia.DataAccessLayer
         /// </summary>
         public DataTable Voucher(string idPath)
         {
-            CommandType commandType = CommandType.StoredProcedure;
             string procedureName = "Voucher";
             SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@idPath", idPath) };
-            return this.ExecuteDataTable(commandType, procedureName, parameters);
+            return this.ExecuteDataTable(CommandType.StoredProcedure, procedureName, parameters);
         }
 
         /// <summary>
@@ -42,10 +39,9 @@ namespace IxriLia.DataAccessLayer
         /// </summary>
         public DataTable VoucherFarsi(string idPath)
         {
-            CommandType commandType = CommandType.StoredProcedure;
             string procedureName = "VoucherFarsi";
             SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@idPath", idPath) };
-            return this.ExecuteDataTable(commandType, procedureName, parameters);
+            return this.ExecuteDataTable(CommandType.StoredProcedure, procedureName, parameters);
         }
 
         /// <summary>
@@ -99,18 +95,16 @@ namespace IxriLia.DataAccessLayer
         /// </summary>
         public DataTable SelectRow(string IdPath)
         {
-            CommandType commandType = CommandType.StoredProcedure;
             string procedureName = "tblPath_SelectRow";
             SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@IdPath", IdPath) };
-            return this.ExecuteDataTable(commandType, procedureName, parameters);
+            return this.ExecuteDataTable(CommandType.StoredProcedure, procedureName, parameters);
         }
 
         public DataTable SelectRows(string idPassenger)
         {
-            CommandType commandType = CommandType.StoredProcedure;
             string procedureName = "tblPath_SelectRows";
             SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@idPassenger", idPassenger) };
-            return this.ExecuteDataTable(commandType, procedureName, parameters);
+            return this.ExecuteDataTable(CommandType.StoredProcedure, procedureName, parameters);
         }
 
         /// <summary>
@@ -119,10 +113,9 @@ namespace IxriLia.DataAccessLayer
         /// </summary>
         public int Delete(string IdPath)
         {
-            CommandType commandType = CommandType.StoredProcedure;
             string procedureName = "tblPath_DeleteRow";
             SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@IdPath", IdPath) };
-            return this.ExecuteNoneQuery(commandType, procedureName, parameters);
+            return this.ExecuteNoneQuery(CommandType.StoredProcedure, procedureName, parameters);
         }
 
         /// <summary>
@@ -150,7 +143,6 @@ namespace IxriLia.DataAccessLayer
             string Price, string Rebate, string Commission, string TypeReserv,
             string idUserCreator, string idUserEditor)
         {
-            CommandType commandType = CommandType.StoredProcedure;
             string procedureName = "tblPath_Insert";
             // The array size must equal the number of filled slots: 53 values, indices 0 to 52.
             // Adding a field means growing the array and keeping the indices contiguous.
@@ -215,7 +207,7 @@ namespace IxriLia.DataAccessLayer
             
             // The row count comes from ExecuteNoneQuery. The new id is not returned; LastId is a
             // separate call.
-            return this.ExecuteNoneQuery(commandType, procedureName, parameters);
+            return this.ExecuteNoneQuery(CommandType.StoredProcedure, procedureName, parameters);
         }
 
         /// <summary>
@@ -241,7 +233,6 @@ namespace IxriLia.DataAccessLayer
             string Price, string Rebate, string Commission,
             string TypeReserv, string idUserCreator, string idUserEditor)
         {
-            CommandType commandType = CommandType.StoredProcedure;
             string procedureName = "tblPath_Update";
             // Has 54 slots because idPath takes index 0. Every other field sits one index higher
             // than in Insert.
@@ -302,7 +293,7 @@ namespace IxriLia.DataAccessLayer
             parameters[52] = new SqlParameter("idUserCreator", idUserCreator);
             parameters[53] = new SqlParameter("idUserEditor", idUserEditor);
 
-            return this.ExecuteNoneQuery(commandType, procedureName, parameters);
+            return this.ExecuteNoneQuery(CommandType.StoredProcedure, procedureName, parameters);
         }
     }
 }

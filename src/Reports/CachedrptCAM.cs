@@ -69,8 +69,7 @@ namespace IxriLia.Reports
         /// </summary>
         public virtual string GetCustomizedCacheKey(RequestContext request)
         {
-            string str = null;
-            return str;
+            return null;
         }
     }
 }

@@ -60,8 +60,7 @@ namespace IxriLia.Reports {
         
         public virtual string GetCustomizedCacheKey(RequestContext request) {
             // Returning null supplies no custom key, leaving cache keying to the engine.
-            string key = null;
-            return key;
+            return null;
         }
     }
 }

@@ -196,8 +196,7 @@ namespace IxriLia.Reports
         {
             // A null key leaves the cache key to the library's default handling, with nothing
             // request-specific added.
-            string str = null;
-            return str;
+            return null;
         }
     }
 }
@@ -453,8 +452,7 @@ namespace IxriLia.Reports
 
         public virtual string GetCustomizedCacheKey(RequestContext request)
         {
-            string str = null;
-            return str;
+            return null;
         }
     }
 }
@@ -723,8 +721,7 @@ namespace IxriLia.Reports
 
         public virtual string GetCustomizedCacheKey(RequestContext request)
         {
-            string str = null;
-            return str;
+            return null;
         }
     }
 }
@@ -746,14 +743,14 @@ namespace IxriLia.DataAccessLayer
             SqlParameter[] commandParameters = new SqlParameter[] { new SqlParameter("@IdUser", idUser) };
             // The scalar result is cast straight to int below, so the procedure must return an int
             // column. A bigint or decimal result would throw InvalidCastException.
-            object obj2 = this.ExecuteScaler(CommandType.StoredProcedure, "tblUser_CountReceiptByIdUser", commandParameters);
+            object count = this.ExecuteScaler(CommandType.StoredProcedure, "tblUser_CountReceiptByIdUser", commandParameters);
             // DBNull.ToString() gives an empty string, so a NULL result from the procedure comes
             // back as a count of 0.
-            if (obj2.ToString() == "")
+            if (count.ToString() == "")
             {
                 return 0;
             }
-            return (int) obj2;
+            return (int) count;
         }
 
         public int Delete(string IdUser)
