@@ -16,15 +16,14 @@ namespace IxriLia.Class
         {
             // Expects year/month/day separated by '/', e.g. "1399/01/15"; a missing part throws
             // IndexOutOfRangeException and a non-numeric part throws FormatException.
-            string s = persianDate;
-            string[] sVals = s.Split('/');
+            string[] sVals = persianDate.Split('/');
             int year = int.Parse(sVals[0]);
             int month = int.Parse(sVals[1]);
             int day = int.Parse(sVals[2]);
             DateTime dVal = refPc.ToDateTime(year, month, day, 0, 0, 0, 0);
             // Output uses the current culture's short date format, so the parse in SumPersianDate
             // and PersianDateDiff relies on the same culture reading it back.
-            return dVal.ToShortDateString().ToString();
+            return dVal.ToShortDateString();
 
         }
         /// <summary>
@@ -61,7 +60,7 @@ namespace IxriLia.Class
         {
             string julianDate = ConvertToJulianDate(persianDate);
             DateTime d1 = DateTime.Parse(julianDate);
-            DateTime d2 = d1.AddDays(Convert.ToDouble(addDay));
+            DateTime d2 = d1.AddDays(addDay);
             return ConvertToPersianDate(d2.ToShortDateString());
         }
         /// <summary>
@@ -74,7 +73,7 @@ namespace IxriLia.Class
             string julianDate2 = ConvertToJulianDate(date2);
             // Result is date1 minus date2 in whole days, negative when date1 is earlier, e.g.
             // "1399/01/10" and "1399/01/15" give -5.
-            return Convert.ToInt32((DateTime.Parse(julianDate1) - DateTime.Parse(julianDate2)).Days.ToString());
+            return (DateTime.Parse(julianDate1) - DateTime.Parse(julianDate2)).Days;
         }
 
         /// <summary>
