@@ -108,12 +108,12 @@ namespace IxriLia.UserInterFace
         public TextBoxtest.TxtProNet txtTypeReserv;
         private System.Windows.Forms.Label label44;
         private string idPath;
-        private string storedValue1;
-        private string storedValue2;
-        private string storedValue3;
-        private string storedValue4;
-        private string storedValue5;
-        private string storedValue6;
+        private string passengerIdValue;
+        private string companyIdValue;
+        private string refrenceWithValue;
+        private string activeUserIdValue;
+        private string creatorUserIdValue;
+        private string editorUserIdValue;
 
         /// <summary>
         /// Required designer variable.

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using System.IO;
 using IxriLia.Class;
 
 
@@ -39,12 +38,12 @@ namespace IxriLia.UserInterFace
         /// These wrap fields whose declarations are in the other part of this partial class. The
         /// caller sets them before the form loads its data.
         /// </summary>
-        public string idPassenger { get { return storedValue1; } set { storedValue1 = value; } }
-        public string idCompany { get { return storedValue2; } set { storedValue2 = value; } }
-        public string RefrenceWith { get { return storedValue3; } set { storedValue3 = value; } }
-        public string idUserActive { get { return storedValue4; } set { storedValue4 = value; } }
-        public string idUserCreator { get { return storedValue5; } set { storedValue5 = value; } }
-        public string idUserEditor { get { return storedValue6; } set { storedValue6 = value; } }
+        public string idPassenger { get { return passengerIdValue; } set { passengerIdValue = value; } }
+        public string idCompany { get { return companyIdValue; } set { companyIdValue = value; } }
+        public string RefrenceWith { get { return refrenceWithValue; } set { refrenceWithValue = value; } }
+        public string idUserActive { get { return activeUserIdValue; } set { activeUserIdValue = value; } }
+        public string idUserCreator { get { return creatorUserIdValue; } set { creatorUserIdValue = value; } }
+        public string idUserEditor { get { return editorUserIdValue; } set { editorUserIdValue = value; } }
         /// <summary>
         /// Accumulates the change-history text; IsChange clears it before it compares, so a second
         /// call on the same form does not append every difference again.

@@ -27,7 +27,7 @@ namespace IxriLia.UserInterFace
             {
                 if (
                     refPath.Insert(
-                    idPassenger.ToString(), txtVoucher.Text, txtDateExportEn.Text, txtDateExportFa.Text,
+                    idPassenger, txtVoucher.Text, txtDateExportEn.Text, txtDateExportFa.Text,
                     cmbCity.Text, cmbHotel.Text, txtDateEnterEn.Text, txtDateEnterFa.Text, txtDateExitEn.Text,
                     txtDateExitFa.Text, txtSumNight.TextValue.ToString(), txtLssueHotel.Text, RoomType, "0", chkBreakFast.Checked.ToString(),
                     chkLunch.Checked.ToString(), chkDinner.Checked.ToString(), chkTranslator.Checked.ToString(), chkTransferApHt.Checked.ToString(),
@@ -48,7 +48,7 @@ namespace IxriLia.UserInterFace
                     // The automatic account entry uses the total head count, e.g. 2 adults, 1
                     // child and 0 infants gives "3". A failure here only warns; the voucher stays
                     // saved and true is still returned.
-                    if (bo.Insert(idCompany.ToString(), txtDateExportEn.Text, txtNameFa.Text,
+                    if (bo.Insert(idCompany, txtDateExportEn.Text, txtNameFa.Text,
                         (txtAdult.TextValue + txtChild.TextValue + txtInfant.TextValue).ToString(), txtDateEnterEn.Text,
                         txtDetailsVoucher.Text, "0", "0", "Automatically") < 1)
                     {
@@ -72,7 +72,7 @@ namespace IxriLia.UserInterFace
                 }
                 if (
                     refPath.Update(this.Tag.ToString(),
-                    idPassenger.ToString(), txtVoucher.Text, txtDateExportEn.Text, txtDateExportFa.Text,
+                    idPassenger, txtVoucher.Text, txtDateExportEn.Text, txtDateExportFa.Text,
                     cmbCity.Text, cmbHotel.Text, txtDateEnterEn.Text, txtDateEnterFa.Text, txtDateExitEn.Text,
                     txtDateExitFa.Text, txtSumNight.TextValue.ToString(), txtLssueHotel.Text, RoomType, "0", chkBreakFast.Checked.ToString(),
                     chkLunch.Checked.ToString(), chkDinner.Checked.ToString(), chkTranslator.Checked.ToString(), chkTransferApHt.Checked.ToString(),
@@ -166,8 +166,7 @@ namespace IxriLia.UserInterFace
                 }
             }
             dtRoom = refRoom.SelectAll();
-            int j = dtRoom.Rows.Count;
-            for (int i = 0; i < j; i++)
+            for (int i = 0; i < dtRoom.Rows.Count; i++)
             {
                 cmbTypeRoom.Items.Add(dtRoom.Rows[i]["RoomName"].ToString());
             }
@@ -285,7 +284,7 @@ namespace IxriLia.UserInterFace
             txtDateEnterEn.Text = pd.ConvertToJulianDate(txtDateEnterFa.Text);
             // The night count is recomputed only when the entry date is validated; changing only
             // the exit date leaves it unchanged.
-            txtSumNight.Text = SN().ToString();
+            txtSumNight.Text = SumNight().ToString();
         }
 
         private void txtDateEnterFa_Validating(object sender, CancelEventArgs e)
@@ -304,7 +303,7 @@ namespace IxriLia.UserInterFace
         private void txtDateExitFa_Validated(object sender, EventArgs e)
         {
         }
-        private int SN()
+        private int SumNight()
         {
             // An underscore means the masked date is not fully entered; the night count is then 0,
             // which HasError rejects.
@@ -366,21 +365,21 @@ namespace IxriLia.UserInterFace
             // The document loads the report layout from the typed report's file, and the data
             // table supplied next replaces its source.
             crystalReportDocument.FileName = crystalReport.FileName;
-            ParameterFields retCurrentValues_1 = new ParameterFields();
-            ParameterField retCurrentValues_2 = new ParameterField();
-            ParameterDiscreteValue retCurrentValues_3 = new ParameterDiscreteValue();
-            retCurrentValues_2.Name = "test";
-            retCurrentValues_3.Value = "";
-            retCurrentValues_2.CurrentValues.Add(retCurrentValues_3);
-            retCurrentValues_1.Add(retCurrentValues_2);
+            ParameterFields paramlist = new ParameterFields();
+            ParameterField field = new ParameterField();
+            ParameterDiscreteValue dv = new ParameterDiscreteValue();
+            field.Name = "test";
+            dv.Value = "";
+            field.CurrentValues.Add(dv);
+            paramlist.Add(field);
             dtPrint = refPath.VoucherFarsi(idPath);
             crystalReportDocument.SetDataSource(dtPrint);
             crystalReportDocument.Refresh();
             frm.crystalReportViewer1.RefreshReport();
             // Parameter values are passed through the viewer; every parameter the report defines
             // needs a value here or the viewer prompts for it.
-            frm.crystalReportViewer1.ParameterFieldInfo = retCurrentValues_1;
-            frm.crystalReportViewer1.ReportSource = (object)crystalReportDocument;
+            frm.crystalReportViewer1.ParameterFieldInfo = paramlist;
+            frm.crystalReportViewer1.ReportSource = crystalReportDocument;
             frm.crystalReportViewer1.Show();
             try
             {
@@ -463,7 +462,7 @@ namespace IxriLia.UserInterFace
             crystalReportDocument.Refresh();
             frm.crystalReportViewer1.RefreshReport();
             frm.crystalReportViewer1.ParameterFieldInfo = paramlist;
-            frm.crystalReportViewer1.ReportSource = (object)crystalReportDocument;
+            frm.crystalReportViewer1.ReportSource = crystalReportDocument;
             frm.crystalReportViewer1.Show();
             try
             {
@@ -537,7 +536,7 @@ namespace IxriLia.UserInterFace
             crystalReportDocument.Refresh();
             frm.crystalReportViewer1.RefreshReport();
             frm.crystalReportViewer1.ParameterFieldInfo = paramlist;
-            frm.crystalReportViewer1.ReportSource = (object)crystalReportDocument;
+            frm.crystalReportViewer1.ReportSource = crystalReportDocument;
             frm.crystalReportViewer1.Show();
             try
             {
