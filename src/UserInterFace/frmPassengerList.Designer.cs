@@ -315,7 +315,7 @@ namespace IxriLia.UserInterFace
             this.cmbUser.Name = "cmbUser";
             this.cmbUser.Size = new System.Drawing.Size(161, 35);
             this.cmbUser.TabIndex = 191;
-            this.cmbUser.SelectedIndexChanged += new System.EventHandler(this.cmbFromCompany_SelectedIndexChanged);
+            this.cmbUser.SelectedIndexChanged += new System.EventHandler(this.cmbUser_SelectedIndexChanged);
             // 
             // label12
             // 

@@ -16,7 +16,7 @@ namespace IxriLia.UserInterFace
        private string SortItem;
        private string FilterItem;
        private int CurrentItem;
-       private string Owner;
+       private string AccountOwner;
 
        DataTable dtTemp2 = new DataTable();
 
@@ -33,45 +33,45 @@ namespace IxriLia.UserInterFace
             InitializeComponent();
         }
 
-        string ap;
+        string companyIdValue;
         public string idCompany
         {
-            get { return ap; }
-            set { ap = value; }
+            get { return companyIdValue; }
+            set { companyIdValue = value; }
         }
 
-        string aq;
+        string viewBoxBankValue;
         public string ViewBoxBank
         {
-            get { return aq; }
-            set { aq = value; }
+            get { return viewBoxBankValue; }
+            set { viewBoxBankValue = value; }
         }
 
-        string ar;
+        string ponyValue;
         public string Pony
         {
-            get { return ar; }
-            set { ar = value; }
+            get { return ponyValue; }
+            set { ponyValue = value; }
         }
-        string at;
+        string userIdValue;
         public string idUser
         {
-            get { return at; }
-            set { at = value; }
+            get { return userIdValue; }
+            set { userIdValue = value; }
         }
 
-        string au;
+        string filterValue;
         public string FLTR
         {
-            get { return au; }
-            set { au = value; }
+            get { return filterValue; }
+            set { filterValue = value; }
         }
 
-        string av;
+        string stateValue;
         public string State
         {
-            get { return av; }
-            set { av = value; }
+            get { return stateValue; }
+            set { stateValue = value; }
         }
         IxriLia.Class.SearchData sd = new IxriLia.Class.SearchData();
         
@@ -355,16 +355,16 @@ namespace IxriLia.UserInterFace
             }
             else
             {
-                // Owner is set only when the bank table is requested. If it is declined, Owner
-                // keeps whatever a previous click left, and the bank fields below still read from
-                // it.
+                // AccountOwner is set only when the bank table is requested. If it is declined,
+                // AccountOwner keeps whatever a previous click left, and the bank fields below
+                // still read from it.
                 if (MessageBox.Show("جدول حسابهای بانکی نمایش داده شود؟", "نمایش حسابهای بانکی", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                 {
                     ViewBoxBank = "1";
                     if (MessageBox.Show("حساب بانکی شخصی نمایش داده شود؟", "انتخاب حساب بانکی", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
-                        Owner = "1";
+                        AccountOwner = "1";
                     else
-                        Owner = "0";
+                        AccountOwner = "0";
                 }
                 else
                     ViewBoxBank = "0";
@@ -445,9 +445,9 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterField myField10 = new CrystalDecisions.Shared.ParameterField();
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue10 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField10.Name = "Bank1";
-                // Owner "1" selects the "...Owner..." columns, the personal account set. Any other
-                // value selects the standard columns.
-                if (Owner == "1")
+                // AccountOwner "1" selects the "...Owner..." columns, the personal account set.
+                // Any other value selects the standard columns.
+                if (AccountOwner == "1")
                     DiscreteValue10.Value = (dtSetting.Rows[0]["BankOwner1"].ToString());
                 else
                     DiscreteValue10.Value = (dtSetting.Rows[0]["Bank1"].ToString());
@@ -457,7 +457,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterField myField11 = new CrystalDecisions.Shared.ParameterField();
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue11 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField11.Name = "Bank2";
-                if (Owner == "1")
+                if (AccountOwner == "1")
                     DiscreteValue11.Value = (dtSetting.Rows[0]["BankOwner2"].ToString());
                 else
                     DiscreteValue11.Value = (dtSetting.Rows[0]["Bank2"].ToString());
@@ -467,7 +467,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterField myField12 = new CrystalDecisions.Shared.ParameterField();
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue12 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField12.Name = "Bank3";
-                if (Owner == "1")
+                if (AccountOwner == "1")
                     DiscreteValue12.Value = (dtSetting.Rows[0]["BankOwner3"].ToString());
                 else
                     DiscreteValue12.Value = (dtSetting.Rows[0]["Bank3"].ToString());
@@ -477,7 +477,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterField myField13 = new CrystalDecisions.Shared.ParameterField();
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue13 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField13.Name = "Bank4";
-                if (Owner == "1")
+                if (AccountOwner == "1")
                     DiscreteValue13.Value = (dtSetting.Rows[0]["BankOwner4"].ToString());
                 else
                     DiscreteValue13.Value = (dtSetting.Rows[0]["Bank4"].ToString());
@@ -487,7 +487,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterField myField14 = new CrystalDecisions.Shared.ParameterField();
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue14 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField14.Name = "Bank5";
-                if (Owner == "1")
+                if (AccountOwner == "1")
                     DiscreteValue14.Value = (dtSetting.Rows[0]["BankOwner5"].ToString());
                 else
                     DiscreteValue14.Value = (dtSetting.Rows[0]["Bank5"].ToString());
@@ -497,7 +497,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterField myField20 = new CrystalDecisions.Shared.ParameterField();
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue20 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField20.Name = "ACC1";
-                if (Owner == "1")
+                if (AccountOwner == "1")
                     DiscreteValue20.Value = (dtSetting.Rows[0]["ACCOwner1"].ToString());
                 else
                     DiscreteValue20.Value = (dtSetting.Rows[0]["ACC1"].ToString());
@@ -507,7 +507,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterField myField21 = new CrystalDecisions.Shared.ParameterField();
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue21 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField21.Name = "ACC2";
-                if (Owner == "1")
+                if (AccountOwner == "1")
                     DiscreteValue21.Value = (dtSetting.Rows[0]["ACCOwner2"].ToString());
                 else
                     DiscreteValue21.Value = (dtSetting.Rows[0]["ACC2"].ToString());
@@ -517,7 +517,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterField myField22 = new CrystalDecisions.Shared.ParameterField();
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue22 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField22.Name = "ACC3";
-                if (Owner == "1")
+                if (AccountOwner == "1")
                     DiscreteValue22.Value = (dtSetting.Rows[0]["ACCOwner3"].ToString());
                 else
                     DiscreteValue22.Value = (dtSetting.Rows[0]["ACC3"].ToString());
@@ -527,7 +527,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterField myField23 = new CrystalDecisions.Shared.ParameterField();
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue23 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField23.Name = "ACC4";
-                if (Owner == "1")
+                if (AccountOwner == "1")
                     DiscreteValue23.Value = (dtSetting.Rows[0]["ACCOwner4"].ToString());
                 else
                     DiscreteValue23.Value = (dtSetting.Rows[0]["ACC4"].ToString());
@@ -537,7 +537,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterField myField24 = new CrystalDecisions.Shared.ParameterField();
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue24 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField24.Name = "ACC5";
-                if (Owner == "1")
+                if (AccountOwner == "1")
                     DiscreteValue24.Value = (dtSetting.Rows[0]["ACCOwner5"].ToString());
                 else
                     DiscreteValue24.Value = (dtSetting.Rows[0]["ACC5"].ToString());
@@ -547,7 +547,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterField myField30 = new CrystalDecisions.Shared.ParameterField();
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue30 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField30.Name = "ISBN1";
-                if (Owner == "1")
+                if (AccountOwner == "1")
                     DiscreteValue30.Value = (dtSetting.Rows[0]["ISBNOwner1"].ToString());
                 else
                     DiscreteValue30.Value = (dtSetting.Rows[0]["ISBN1"].ToString());
@@ -557,7 +557,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterField myField31 = new CrystalDecisions.Shared.ParameterField();
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue31 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField31.Name = "ISBN2";
-                if (Owner == "1")
+                if (AccountOwner == "1")
                     DiscreteValue31.Value = (dtSetting.Rows[0]["ISBNOwner2"].ToString());
                 else
                     DiscreteValue31.Value = (dtSetting.Rows[0]["ISBN2"].ToString());
@@ -567,7 +567,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterField myField32 = new CrystalDecisions.Shared.ParameterField();
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue32 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField32.Name = "ISBN3";
-                if (Owner == "1")
+                if (AccountOwner == "1")
                     DiscreteValue32.Value = (dtSetting.Rows[0]["ISBNOwner3"].ToString());
                 else
                     DiscreteValue32.Value = (dtSetting.Rows[0]["ISBN3"].ToString());
@@ -577,7 +577,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterField myField33 = new CrystalDecisions.Shared.ParameterField();
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue33 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField33.Name = "ISBN4";
-                if (Owner == "1")
+                if (AccountOwner == "1")
                     DiscreteValue33.Value = (dtSetting.Rows[0]["ISBNOwner4"].ToString());
                 else
                     DiscreteValue33.Value = (dtSetting.Rows[0]["ISBN4"].ToString());
@@ -587,7 +587,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterField myField34 = new CrystalDecisions.Shared.ParameterField();
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue34 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField34.Name = "ISBN5";
-                if (Owner == "1")
+                if (AccountOwner == "1")
                     DiscreteValue34.Value = (dtSetting.Rows[0]["ISBNOwner5"].ToString());
                 else
                     DiscreteValue34.Value = (dtSetting.Rows[0]["ISBN5"].ToString());
@@ -605,7 +605,7 @@ namespace IxriLia.UserInterFace
                 CrystalDecisions.Shared.ParameterField myField41 = new CrystalDecisions.Shared.ParameterField();
                 CrystalDecisions.Shared.ParameterDiscreteValue DiscreteValue41 = new CrystalDecisions.Shared.ParameterDiscreteValue();
                 myField41.Name = "OwnerAcc";
-                if (Owner == "1")
+                if (AccountOwner == "1")
                     DiscreteValue41.Value = (dtSetting.Rows[0]["OwnerOwnerAcc"].ToString());
                 else
                     DiscreteValue41.Value = (dtSetting.Rows[0]["OwnerAcc"].ToString());
@@ -742,7 +742,7 @@ namespace IxriLia.UserInterFace
         /// Maps the chosen user name to its id through the parallel idUserList array. The last item
         /// maps to "0", meaning all users.
         /// </summary>
-        private void cmbFromCompany_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbUser_SelectedIndexChanged(object sender, EventArgs e)
         {
             idUserReport = idUserList[cmbUser.SelectedIndex].ToString();
         }
