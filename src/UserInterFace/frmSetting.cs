@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using System.Media;
-using SC = System.Convert;
 
 namespace IxriLia.UserInterFace
 {
@@ -14,14 +12,14 @@ namespace IxriLia.UserInterFace
         {
             InitializeComponent();
         }
-        private string n;
+        private string settingIdValue;
         /// <summary>
         /// Set only by LoadData; Save needs it set first, so it depends on Load having run.
         /// </summary>
         public string idSetting
         {
-            get { return n; }
-            set { n = value; }
+            get { return settingIdValue; }
+            set { settingIdValue = value; }
         }
 
         /// <summary>
