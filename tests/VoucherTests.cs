@@ -118,7 +118,7 @@ namespace IxriLia.Tests
                 Ui.Click(list, "btnEdit");
                 Ui.Select(grid, "VoucherNo", voucher.ToString());
                 Ui.When(form => { history = ((frmSecure)form).dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Details"].Value.ToString()).ToArray(); form.Close(); });
-                Ui.Click(list, "button1");
+                Ui.Click(list, "btnViewChanges");
                 Ui.Answer(DialogResult.Yes);
                 Ui.Click(list, "btnDelete");
                 Assert.Equal(0, grid.Rows.Count);

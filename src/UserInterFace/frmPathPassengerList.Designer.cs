@@ -34,7 +34,7 @@ namespace IxriLia.UserInterFace
             this.btnClose = new System.Windows.Forms.Button();
             this.btnNew = new System.Windows.Forms.Button();
             this.btnEdit = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnViewChanges = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
             this.SuspendLayout();
             // 
@@ -143,24 +143,24 @@ namespace IxriLia.UserInterFace
             this.btnEdit.UseVisualStyleBackColor = true;
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
-            // button1
+            // btnViewChanges
             // 
-            this.button1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.button1.Location = new System.Drawing.Point(600, 171);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(183, 36);
-            this.button1.TabIndex = 173;
-            this.button1.Text = "مشاهده پرونده تغییرات";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnViewChanges.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnViewChanges.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.btnViewChanges.Location = new System.Drawing.Point(600, 171);
+            this.btnViewChanges.Name = "btnViewChanges";
+            this.btnViewChanges.Size = new System.Drawing.Size(183, 36);
+            this.btnViewChanges.TabIndex = 173;
+            this.btnViewChanges.Text = "مشاهده پرونده تغییرات";
+            this.btnViewChanges.UseVisualStyleBackColor = true;
+            this.btnViewChanges.Click += new System.EventHandler(this.btnViewChanges_Click);
             // 
             // frmPathPassengerList
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(784, 419);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnViewChanges);
             this.Controls.Add(this.txtNameFa);
             this.Controls.Add(this.label8);
             this.Controls.Add(this.dgv);
@@ -187,6 +187,6 @@ namespace IxriLia.UserInterFace
         public System.Windows.Forms.Button btnClose;
         public System.Windows.Forms.Button btnNew;
         public System.Windows.Forms.Button btnEdit;
-        public System.Windows.Forms.Button button1;
+        public System.Windows.Forms.Button btnViewChanges;
     }
 }

@@ -269,7 +269,7 @@ namespace IxriLia.UserInterFace
                 // The audit entry is written before the delete because it reads the voucher
                 // number, entry date and nights from the grid row. Once the row is removed those
                 // values are gone. The module code "1" and the idPath must match what
-                // button1_Click passes to frmSecure, or the entry will not appear in that
+                // btnViewChanges_Click passes to frmSecure, or the entry will not appear in that
                 // voucher's history.
                 refSecure.Insert(idUser, pd.GetPersianNow(), DateTime.Now.ToString("HH:mm:ss"), " حذف وچر شماره " + dgv["VoucherNo", dgv.CurrentRow.Index].Value.ToString() + " بتاریخ ورود " + dgv["DateEnterFa", dgv.CurrentRow.Index].Value.ToString() + " و تعداد شب توقف " + dgv["SumNight", dgv.CurrentRow.Index].Value.ToString(), "1", dgv["idPath", dgv.CurrentRow.Index].Value.ToString());
 
@@ -291,7 +291,7 @@ namespace IxriLia.UserInterFace
             this.Close();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnViewChanges_Click(object sender, EventArgs e)
         {
             // History is looked up by the selected row's idPath, so an empty grid has nothing to
             // show.
