@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using IxriLia.DataAccessLayer;
-using System.Data.SqlClient;
 
 namespace IxriLia.UserInterFace
 {
@@ -388,12 +386,6 @@ namespace IxriLia.UserInterFace
         }
 		#endregion
 	
-		/// <summary>
-		/// Filled on Load and refreshed before every version update.
-		/// </summary>
-		DataTable dtSetting = new DataTable();
-		DataAccessLayer.Setting refSetting = new DataAccessLayer.Setting();
-
 		DataTable dtVersion = new DataTable();
 		DataAccessLayer.Version refVersion  = new DataAccessLayer.Version();
 
@@ -405,7 +397,6 @@ namespace IxriLia.UserInterFace
 
 		private void frmAbout_Load(object sender, System.EventArgs e)
 		{	
-            IxriLia.Class.PersianDate pd = new IxriLia.Class.PersianDate();
 		    // Must equal the threshold of the last block in UpdateVersion, which writes this value
 		    // into the version row; each earlier block writes the first version after its own.
 		    ExeVersion = "135";
