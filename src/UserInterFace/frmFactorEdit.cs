@@ -478,10 +478,10 @@ namespace IxriLia.UserInterFace
             paramField3.Name = "FootNote";
             // The footnote follows the same rule: the settings value when checked, an empty string
             // otherwise.
-            string PaN = "";
+            string FootNote = "";
             if (chkViewFootNote.Checked)
-                PaN = dtSetting.Rows[0]["FootNote"].ToString();
-            paramDiscreteValue3.Value = PaN;
+                FootNote = dtSetting.Rows[0]["FootNote"].ToString();
+            paramDiscreteValue3.Value = FootNote;
             paramField3.CurrentValues.Add(paramDiscreteValue3);
             paramFields.Add(paramField3);
 
